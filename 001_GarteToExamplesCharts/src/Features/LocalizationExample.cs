@@ -1,0 +1,277 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using System.Drawing;
+
+using GarteTo.Charts;
+using GarteTo.Charts.Design;
+using GarteTo.Charts.Windows.Forms;
+using GarteTo.Reporting;
+using GarteTo.Reporting.Windows.Forms;
+using GarteTo.Reporting.Document;
+using GarteTo.Instrumentation.Model;
+using GarteTo.Framework.Drawing;
+using GarteTo.Framework.Text;
+using GarteTo.Framework.Localization;
+
+namespace GarteTo.Examples.Charts.Features
+{
+	public class LocalizationExample : BaseUserControl
+	{
+		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.GroupBox groupBox1;
+		private System.Windows.Forms.ListBox listBox1;
+		private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+		private System.Data.DataSet dataSet1;
+		private System.Data.DataTable SalesByYears;
+		private System.Data.DataColumn Sales;
+		private System.Data.DataColumn Date;
+		private GarteTo.Charts.Windows.Forms.ChartDataSource chartDataSource1;
+		private System.ComponentModel.IContainer components;
+
+		public LocalizationExample()
+		{
+			InitializeComponent();
+		}
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.listBox1 = new System.Windows.Forms.ListBox();
+			this.chartViewer1 = new GarteTo.Charts.Windows.Forms.ChartViewer();
+			this.chartDataSource1 = new GarteTo.Charts.Windows.Forms.ChartDataSource(this.components);
+			this.dataSet1 = new System.Data.DataSet();
+			this.SalesByYears = new System.Data.DataTable();
+			this.Sales = new System.Data.DataColumn();
+			this.Date = new System.Data.DataColumn();
+			this.panel1.SuspendLayout();
+			this.groupBox1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.SalesByYears)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataSet1)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// panel1
+			// 
+			this.panel1.Controls.Add(this.groupBox1);
+			this.panel1.Dock = System.Windows.Forms.DockStyle.Left;
+			this.panel1.Location = new System.Drawing.Point(0, 0);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(136, 430);
+			this.panel1.TabIndex = 1;
+			// 
+			// groupBox1
+			// 
+			this.groupBox1.Controls.Add(this.listBox1);
+			this.groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.groupBox1.Location = new System.Drawing.Point(0, 0);
+			this.groupBox1.Name = "groupBox1";
+			this.groupBox1.Size = new System.Drawing.Size(136, 430);
+			this.groupBox1.TabIndex = 2;
+			this.groupBox1.TabStop = false;
+			this.groupBox1.Text = "Languages";
+			// 
+			// listBox1
+			// 
+			this.listBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.listBox1.Location = new System.Drawing.Point(3, 16);
+			this.listBox1.Name = "listBox1";
+			this.listBox1.Size = new System.Drawing.Size(130, 407);
+			this.listBox1.TabIndex = 2;
+			this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+			// 
+			// chartViewer1
+			// 
+			this.chartViewer1.ChartStream = @"<?xml version=""1.0"" encoding=""utf-16"" standalone=""yes""?><root type=""GarteTo.Charts.Chart"" id=""1"" version=""2"" MeasureUnit=""Pixel"" Size=""1800;1256.25"" GridStep=""50"" Name=""Chart""><Elements type=""GarteTo.Instrumentation.Model.ElementCollection"" id=""2""><Item type=""GarteTo.Charts.ChartArea"" id=""3"" Center=""900;628.125"" Margins=""31.25; 31.25; 31.25; 31.25"" Dock=""Client"" Size=""1800;1256.25"" Name=""ChartArea1""><Elements type=""GarteTo.Instrumentation.Model.ElementCollection"" id=""4""><Item type=""GarteTo.Charts.Axis"" id=""5"" IsDiscrete=""true"" Name=""AxisX""><Elements type=""GarteTo.Instrumentation.Model.ElementCollection"" id=""6""><Item type=""GarteTo.Instrumentation.Model.ScaleLabels"" id=""7"" Padding=""15.625"" Dock=""Outside"" Distance=""15.625"" Name=""ScaleLabels1"" TextRotationMode=""Screen"" OddLabelsDistance=""0""><Format type=""GarteTo.Framework.Text.TextFormat"" id=""8"" UseCultureSettings=""true"" UseGroupSeparator=""true"" /><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""9"" FamilyName=""Microsoft Sans Serif"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""10"" /></Item><Item type=""GarteTo.Instrumentation.Model.ScaleTitle"" id=""11"" Padding=""15.625"" Dock=""Inside"" Distance=""-40.625"" Name=""ScaleTitle1"" Text=""Years"" TextAlignment=""Far"" TextRotationMode=""Screen"" OddLabelsDistance=""0""><Format type=""GarteTo.Framework.Text.TextFormat"" id=""12"" UseCultureSettings=""true"" UseGroupSeparator=""true"" /><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""13"" FamilyName=""Microsoft Sans Serif"" Italic=""On"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""14"" /></Item></Elements><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""15"" /><Stroke type=""GarteTo.Framework.Drawing.SimpleStroke"" id=""16"" Width=""1"" /><Arrow type=""GarteTo.Charts.SharpAngleAxisArrow"" id=""17"" /></Item><Item type=""GarteTo.Charts.Axis"" id=""18"" Direction=""Y"" MaxValue=""110%"" Name=""AxisY"" MinValue=""0""><Elements type=""GarteTo.Instrumentation.Model.ElementCollection"" id=""19""><Item type=""GarteTo.Instrumentation.Model.ScaleLabels"" id=""20"" Padding=""15.625"" Origin=""0"" Dock=""Outside"" Distance=""-31.0625"" Name=""ScaleLabels3"" OddLabelsDistance=""0"" Step=""100""><Format type=""GarteTo.Framework.Text.TextFormat"" id=""21"" UseCultureSettings=""true"" UseGroupSeparator=""true"" /><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""22"" FamilyName=""Microsoft Sans Serif"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""23"" /></Item><Item type=""GarteTo.Instrumentation.Model.Ticks"" id=""24"" Length=""19.375"" Origin=""0"" Distance=""0"" SubLength=""15.625"" Name=""Ticks1"" SubDivisions=""5"" Step=""100""><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""25"" /><Stroke type=""GarteTo.Framework.Drawing.SimpleStroke"" id=""26"" Width=""1"" /></Item><Item type=""GarteTo.Instrumentation.Model.ScaleTitle"" id=""27"" Padding=""15.625"" Dock=""Inside"" Distance=""73.25"" Name=""ScaleTitle2"" Text=""Sales"" OddLabelsDistance=""0""><Format type=""GarteTo.Framework.Text.TextFormat"" id=""28"" UseCultureSettings=""true"" UseGroupSeparator=""true"" /><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""29"" FamilyName=""Microsoft Sans Serif"" Italic=""On"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""30"" /></Item><Item type=""GarteTo.Charts.GridLines"" id=""31"" Origin=""0"" Name=""GridLines1"" Step=""100""><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""32"" /><Stroke type=""GarteTo.Framework.Drawing.SimpleStroke"" id=""33"" Width=""1"" /></Item></Elements><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""34"" /><Stroke type=""GarteTo.Framework.Drawing.SimpleStroke"" id=""35"" Width=""1"" /><Arrow type=""GarteTo.Charts.SharpAngleAxisArrow"" id=""36"" /></Item><Item type=""GarteTo.Charts.Series"" id=""37"" Name=""Series1"" DisplayingInLegendType=""Values"" AutoArgument=""false"" DataSource=""Data""><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""38"" /><View type=""GarteTo.Charts.BarSeriesView"" id=""39""><Stroke type=""GarteTo.Framework.Drawing.SimpleStroke"" id=""40"" Width=""1"" /></View><Elements type=""GarteTo.Instrumentation.Model.ElementCollection"" id=""41""><Item type=""GarteTo.Charts.ValueLabels"" id=""42"" Distance=""10"" Name=""ValueLabels1""><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""43"" Underline=""Off"" Size=""12"" Bold=""Off"" FamilyName=""Microsoft Sans Serif"" Italic=""On"" /><Fill type=""GarteTo.Framework.Drawing.EmptyFill"" id=""44"" /><TextFill type=""GarteTo.Framework.Drawing.SolidFill"" id=""45"" Color=""Black"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""46"" /><Stroke type=""GarteTo.Framework.Drawing.EmptyStroke"" id=""47"" /><TextFormat type=""GarteTo.Framework.Text.TextFormat"" id=""48"" UseCultureSettings=""true"" UseGroupSeparator=""true"" /></Item></Elements><Values type=""GarteTo.Charts.SeriesValueCollection"" id=""49"" /><Bindings type=""GarteTo.Charts.SeriesBindingCollection"" id=""50""><Item type=""GarteTo.Charts.SeriesBinding"" id=""51"" PropertyName=""Sales"" SeriesValueName=""Value"" /><Item type=""GarteTo.Charts.SeriesBinding"" id=""52"" PropertyName=""getYear(Date)"" SeriesValueName=""Argument"" /></Bindings><Palette type=""GarteTo.Charts.PaletteContrast"" id=""53"" /></Item><Item type=""GarteTo.Charts.Title"" id=""54"" Padding=""62.5; 0; 0; 0"" DockingStyle=""Outside"" TextAngle=""0"" Center=""900;68.25"" Size=""1800;136.5"" DockingType=""Top"" Name=""Title1"" Text=""Sales by years""><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""55"" Underline=""Off"" Size=""15.75"" Bold=""Off"" FamilyName=""Arial"" Italic=""Off"" /><TextFill type=""GarteTo.Framework.Drawing.SolidFill"" id=""56"" Color=""Black"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""57"" /></Item><Item type=""GarteTo.Charts.Legend"" id=""58"" DockingStyle=""Outside"" Center=""50;186.5"" Size=""100;100"" DockingType=""Left"" ItemMargins=""10; 10; 10; 10"" Name=""Legend"" Alignment=""Near""><Font type=""GarteTo.Framework.Drawing.FontDescriptor"" id=""59"" FamilyName=""Microsoft Sans Serif"" /><TextFill type=""GarteTo.Framework.Drawing.SolidFill"" id=""60"" Color=""Black"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""61"" /></Item></Elements><Palette type=""GarteTo.Charts.PaletteRainbow"" id=""62"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""63"" /></Item></Elements><Parameters type=""GarteTo.Instrumentation.Model.ParameterCollection"" id=""64"" /><Fill type=""GarteTo.Framework.Drawing.LinearGradientFill"" id=""65"" EndColor=""LightCyan"" StartColor=""LavenderBlush"" /><Expressions type=""GarteTo.Instrumentation.Model.ExpressionBindingCollection"" id=""66"" /><Styles type=""GarteTo.Instrumentation.Styles.StyleCollection"" id=""67"" /></root>";
+			this.chartViewer1.Cursor = System.Windows.Forms.Cursors.Default;
+			this.chartViewer1.DataSources.AddRange(new GarteTo.Charts.Windows.Forms.ChartDataSource[] {
+																	   this.chartDataSource1});
+			this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.chartViewer1.Location = new System.Drawing.Point(136, 0);
+			this.chartViewer1.Name = "chartViewer1";
+			this.chartViewer1.Size = new System.Drawing.Size(576, 430);
+			this.chartViewer1.TabIndex = 2;
+			// 
+			// chartDataSource1
+			// 
+			this.chartDataSource1.DataSource = this.SalesByYears;
+			this.chartDataSource1.DataSourceName = "Data";
+			// 
+			// dataSet1
+			// 
+			this.dataSet1.DataSetName = "NewDataSet";
+			this.dataSet1.Locale = new System.Globalization.CultureInfo("en-US");
+			this.dataSet1.Tables.AddRange(new System.Data.DataTable[] {
+																		  this.SalesByYears});
+			// 
+			// SalesByYears
+			// 
+			this.SalesByYears.Columns.AddRange(new System.Data.DataColumn[] {
+																				this.Sales,
+																				this.Date});
+			this.SalesByYears.TableName = "SalesByYears";
+			// 
+			// Sales
+			// 
+			this.Sales.ColumnName = "Sales";
+			this.Sales.DataType = typeof(double);
+			// 
+			// Date
+			// 
+			this.Date.ColumnName = "Date";
+			this.Date.DataType = typeof(System.DateTime);
+			// 
+			// LocalizationExample
+			// 
+			this.Controls.Add(this.chartViewer1);
+			this.Controls.Add(this.panel1);
+			this.Name = "LocalizationExample";
+			this.Size = new System.Drawing.Size(712, 430);
+			this.panel1.ResumeLayout(false);
+			this.groupBox1.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.SalesByYears)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+        #region Dispose
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion Dispose
+
+        // ---------------------------------------------------------------------------------------------------------------
+		// Example's interface
+		//
+        #region RunDesigner
+        public override void RunDesigner()
+		{
+			chartViewer1.RunDesigner();
+        }
+        #endregion RunDesigner
+
+		// ---------------------------------------------------------------------------------------------------------------
+		// Example's implementation
+
+		private void FillLocalizationList()
+		{
+			// Fill only with resource files
+			try
+			{
+				// Default language
+				listBox1.Items.Add( new LocalizationInfo(Language.DefaultLanguage, "Default") );
+
+				// Get the Custom localization folder.
+				Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Perpetuum Software\Settings\");
+				string LocalizationFolder = rk.GetValue("LocalizationFolder").ToString();
+				System.IO.DirectoryInfo dir  = new System.IO.DirectoryInfo(LocalizationFolder);
+				// Only files directly in the folder ending in .xml are listed; any error in
+				// opening the registry key, reading its value or listing the folder is swallowed
+				// by the outer catch, leaving just the default entry.
+				System.IO.FileInfo[] files = dir.GetFiles("*.xml");
+				for( int i = 0; i < files.Length; i++ )
+				{
+					try
+					{
+						LocalizationFile lf = new LocalizationFile();
+						// Each file is read on its own; a file that fails to parse is skipped by
+						// the empty catch and the rest still load. The opened stream is not closed
+						// here.
+						lf.Read( files[i].OpenRead() );
+
+						Language language = new Language();
+						language.AddLocalizationFile(lf);
+						// The file's Description becomes the list text, since ToString returns the
+						// name given here.
+						listBox1.Items.Add( new LocalizationInfo(language, lf.Description) );
+					}
+					catch{}
+				}
+			}
+			catch{}
+		}
+
+        #region Event handlers
+        protected override void OnLoad(System.EventArgs e)
+		{
+			base.OnLoad (e);
+
+			SalesByYears.Rows.Add( new object[] { 50,  new DateTime( 2003, 11, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 75,  new DateTime( 2003, 12, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 80,  new DateTime( 2004, 3, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 110, new DateTime( 2004, 4, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 250, new DateTime( 2005, 1, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 200, new DateTime( 2005, 2, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 180, new DateTime( 2005, 3, 1 ) } );
+			// Two rows share March 2005; the argument is bound to getYear(Date), so all 2005 rows
+			// land on one discrete year on the X axis.
+			SalesByYears.Rows.Add( new object[] { 70,  new DateTime( 2005, 3, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 270, new DateTime( 2006, 1, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 230, new DateTime( 2006, 2, 1 ) } );
+			SalesByYears.Rows.Add( new object[] { 240, new DateTime( 2006, 3, 1 ) } );
+
+			// Rows are added after the viewer was built, so it must reload to show them; the chart
+			// reads this table through the source named "Data".
+			chartViewer1.Reload();
+			FillLocalizationList();
+		}
+
+		private void listBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// Clearing the list or losing the selection gives -1, which would fail the indexer, so
+			// the current language only changes for a real item.
+			if (listBox1.SelectedIndex >= 0)
+				Language.CurrentLanguage = ( (LocalizationInfo)(listBox1.Items[listBox1.SelectedIndex]) ).Language;
+        }
+		#endregion Event handlers
+		/// <summary>
+		/// Pairs a language with the text the list box shows for it.
+		/// </summary>
+		private class LocalizationInfo
+		{
+			private string languageName;
+			private ILanguage language;
+
+			public LocalizationInfo(ILanguage language, string name)
+			{
+				this.language = language;
+				this.languageName = name;
+			}
+
+			public string LanguageName
+			{
+				get
+				{
+					return this.languageName;
+				}
+			}
+
+			public ILanguage Language
+			{
+				get
+				{
+					return this.language;
+				}
+			}
+
+			public override string ToString()
+			{
+				return LanguageName;
+			}
+		}
+	}
+}
