@@ -1,0 +1,27 @@
+using Microsoft.Win32;
+using SharpShooterReportManagerTest;
+using Xunit;
+
+namespace Tests
+{
+	public class UtilitesTests
+	{
+		[Fact]
+		public void NorthWindPathComesFromTheRegistryOrDefaults()
+		{
+			const string key = @"Software\Perpetuum Software";
+			Registry.CurrentUser.CreateSubKey(key).DeleteValue("NorthWindPath", false);
+			Assert.Equal("NWIND.MDB", Utilites.GetNorthWindPath());
+			Registry.CurrentUser.CreateSubKey(key).SetValue("NorthWindPath", "/data/nw.mdb");
+			try
+			{
+				Assert.Equal("/data/nw.mdb", Utilites.GetNorthWindPath());
+				Assert.Equal("Provider=\"Microsoft.Jet.OLEDB.4.0\";Data Source=/data/nw.mdb", Utilites.GetNorthWindConnectionString());
+			}
+			finally
+			{
+				Registry.CurrentUser.CreateSubKey(key).DeleteValue("NorthWindPath", false);
+			}
+		}
+	}
+}
