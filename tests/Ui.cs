@@ -67,7 +67,7 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Runs a program's Main on the UI thread; when its first window is up, runs the check on it, then
+		/// Runs a program's Main on the UI thread; when its first (not modal) window is up, runs the check on it, then
 		/// closes every open window so Main returns.
 		/// </summary>
 		public static void RunMain(Action main, Action<Form> check)
@@ -77,13 +77,17 @@ namespace Tests
 			EventHandler idle = null;
 			idle = delegate
 			{
-				if (ran || Application.OpenForms.Count == 0)
+				Form window = null;
+				foreach (Form f in Application.OpenForms)
+					if (!f.Modal && window == null)
+						window = f;
+				if (ran || window == null)
 					return;
 				ran = true;
 				Application.Idle -= idle;
 				try
 				{
-					check(Application.OpenForms[0]);
+					check(window);
 				}
 				catch (Exception e)
 				{
