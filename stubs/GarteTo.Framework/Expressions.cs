@@ -107,7 +107,7 @@ namespace GarteTo.Framework.Windows.Forms
 	{
 		public static Panel Create(Form form)
 		{
-			Panel panel = new Panel { Dock = DockStyle.Bottom, Height = 36 };
+			Panel panel = new Panel { Dock = DockStyle.Bottom, Width = form.ClientSize.Width, Height = 36 };
 			Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Top | AnchorStyles.Right };
 			Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Top | AnchorStyles.Right };
 			cancel.Location = new System.Drawing.Point(form.ClientSize.Width - 85, 6);

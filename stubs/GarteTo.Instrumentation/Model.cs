@@ -114,6 +114,12 @@ namespace GarteTo.Instrumentation.Model
 
 		public double Value { get; private set; }
 
+		/// <summary>A plain number (as the parts assign axis limits).</summary>
+		public static implicit operator SmartValue(double value)
+		{
+			return new SmartValue(SmartValueKind.Numeric, value);
+		}
+
 		public static SmartValue Parse(string text)
 		{
 			text = text.Trim();
