@@ -134,6 +134,7 @@ namespace GarteTo.Olap
 		{
 			DataCubeLayout layout = settings.DataCubeLayout;
 			List<Row> rows = Rows();
+			table.RowCount = rows.Count;
 			foreach (Field fact in layout.Facts)
 				if (fact.Aggregate != null && Resolves(fact, rows))
 					table.Computed.Add(fact);

@@ -24,6 +24,9 @@ namespace GarteTo.Olap
 			YRoot.ChildItems.Add(YTotal);
 		}
 
+		/// <summary>How many rows (joined items included) the cube read from its data source.</summary>
+		public int RowCount { get; internal set; }
+
 		/// <summary>What went wrong while computing, or null.</summary>
 		public Exception Error { get; internal set; }
 
@@ -51,7 +54,7 @@ namespace GarteTo.Olap
 			{
 				DataCubeLayout layout = cube.Settings.DataCubeLayout;
 				List<CellInfo[]> rows = new List<CellInfo[]>();
-				string caption = cube.Caption + (Error == null ? "" : " (" + Error.Message + ")");
+				string caption = cube.Caption + " (" + RowCount + " rows)" + (Error == null ? "" : " (" + Error.Message + ")");
 				rows.Add(new[] { new CellInfo(null, null, null, caption, "TableCaptionStyle") });
 				if (layout.XDimensions.Count > 0)
 					rows.Add(new[] { new CellInfo(null, null, null, Captions(layout.XDimensions), "XDimensionStyle") });

@@ -2,6 +2,7 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using GarteTo.Olap;
+using SharpShooterReportManagerTest;
 
 namespace GarteTo.Examples.Olap.AdoSources
 {

@@ -128,6 +128,9 @@ namespace GarteTo.Examples.Olap.BusinessObjects
 			// The panel starts on the system directory. GetFiles lists only that folder's own
 			// files, not subfolders.
 			pathTextBox.Text = Environment.SystemDirectory;
+			// Mono on Linux has no system directory; the runtime's own folder stands in for it.
+			if (pathTextBox.Text.Length == 0)
+				pathTextBox.Text = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory();
 			filesDataCube.DataSource = new DirectoryInfo(pathTextBox.Text).GetFiles();
 			filesDataCube.RaiseDataCubeChanged();
 		}

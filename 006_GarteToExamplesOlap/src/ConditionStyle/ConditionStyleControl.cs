@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using GarteTo.Olap;
+using SharpShooterReportManagerTest;
 using GarteTo.Olap.Data.OleDb;
 using GarteTo.Olap.Data;
 using GarteTo.Olap.Windows.Forms;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GarteTo.Olap;
+using SharpShooterReportManagerTest;
 using GarteTo.Olap.Windows.Forms;
 using System.Collections.Generic;
 

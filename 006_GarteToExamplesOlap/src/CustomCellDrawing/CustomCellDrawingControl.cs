@@ -10,6 +10,7 @@ using GarteTo.Framework.UI;
 using GarteTo.Framework.Windows.Forms;
 using GarteTo.Olap.Windows.Forms;
 using GarteTo.Olap;
+using SharpShooterReportManagerTest;
 
 namespace GarteTo.Examples.Olap.CustomCellDrawing
 {

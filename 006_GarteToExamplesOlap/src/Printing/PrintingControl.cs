@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using GarteTo.Olap;
+using SharpShooterReportManagerTest;
 
 namespace GarteTo.Examples.Olap.Printing {
     public partial class PrintingControl : UserControl {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using GarteTo.Olap;
+using SharpShooterReportManagerTest;
 using GarteTo.Olap.Windows.Forms;
 
 
