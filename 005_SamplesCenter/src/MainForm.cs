@@ -23,6 +23,7 @@ namespace SamplesCenter
 		private System.Windows.Forms.PictureBox pictureBox1;
 		private System.Windows.Forms.Panel groupBox1;
 		private System.Windows.Forms.Button closeButton;
+		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.Panel panel2;
 		/// <summary>
 		/// A Splitter docks Left by default and resizes the control docked just before it, panel2.
@@ -81,6 +82,7 @@ namespace SamplesCenter
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.groupBox1 = new System.Windows.Forms.Panel();
 			this.closeButton = new System.Windows.Forms.Button();
+			this.button1 = new System.Windows.Forms.Button();
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.splitter1 = new System.Windows.Forms.Splitter();
 			this.panel3 = new System.Windows.Forms.Panel();
@@ -133,6 +135,7 @@ namespace SamplesCenter
 			// 
 			// groupBox1
 			// 
+			this.groupBox1.Controls.Add(this.button1);
 			this.groupBox1.Controls.Add(this.closeButton);
 			this.groupBox1.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.groupBox1.Location = new System.Drawing.Point(0, 605);
@@ -149,6 +152,17 @@ namespace SamplesCenter
 			this.closeButton.TabIndex = 0;
 			this.closeButton.Text = "Close";
 			this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
+			// 
+			// button1
+			// 
+			this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.button1.Location = new System.Drawing.Point(704, 8);
+			this.button1.Name = "button1";
+			this.button1.Size = new System.Drawing.Size(128, 23);
+			this.button1.TabIndex = 1;
+			this.button1.Text = "Instrument designer";
+			this.button1.Click += new System.EventHandler(this.button1_Click);
 			// 
 			// panel2
 			// 
@@ -321,10 +335,6 @@ namespace SamplesCenter
 														  numericControl, 
 														  nonStandartControl } );
 			instruments.Expand();
-			// The Slider node is selected here, before any root has been added to
-			// elementsTreeView; the roots only join the tree view at the end of this method, so
-			// the selection is requested on a node that is not yet in the tree.
-			elementsTreeView.SelectedNode = slider;
 
 			//Elements
 			TreeNode elements = new TreeNode();
@@ -611,7 +621,10 @@ namespace SamplesCenter
 																	elements,
 																	functionality,															
 																	integration} );
-			
+
+			// The Slider node is selected once the roots are in elementsTreeView, so the Slider
+			// sample and its description show at start.
+			elementsTreeView.SelectedNode = slider;
 		}
 
 		private void Init()

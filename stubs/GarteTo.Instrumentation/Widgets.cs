@@ -13,12 +13,28 @@ namespace GarteTo.Instrumentation.Windows.Forms
 	public class Widget : Control
 	{
 		Instrument instrument;
+		string instrumentationStream;
 		readonly List<Element> painted = new List<Element>();
 
 		public Widget()
 		{
 			SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
 			BackColor = Color.White;
+		}
+
+		protected override Size DefaultSize
+		{
+			get { return new Size(150, 150); }
+		}
+
+		public string InstrumentationStream
+		{
+			get { return Instrument == null ? instrumentationStream : XSerializationManager.WriteString(Instrument); }
+			set
+			{
+				instrumentationStream = value;
+				Instrument = string.IsNullOrEmpty(value) ? null : (Instrument)XSerializationManager.ReadString(value);
+			}
 		}
 
 		[Browsable(false)]
@@ -109,18 +125,7 @@ namespace GarteTo.Instrumentation.Windows.Forms
 
 	public class IndicatorWidget : Widget
 	{
-		string instrumentationStream;
 		double minimum, maximum = 100, value, increment = 1;
-
-		public string InstrumentationStream
-		{
-			get { return Instrument == null ? instrumentationStream : XSerializationManager.WriteString(Instrument); }
-			set
-			{
-				instrumentationStream = value;
-				Instrument = string.IsNullOrEmpty(value) ? null : (Instrument)XSerializationManager.ReadString(value);
-			}
-		}
 
 		/// <summary>Name of the slider whose Value follows the widget's Value.</summary>
 		public string SliderName { get; set; }

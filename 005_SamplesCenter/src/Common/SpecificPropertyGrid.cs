@@ -16,15 +16,21 @@ namespace SamplesCenter.Common
 			: base()
 		{
 			// инициализация закладок
-			PropertyTabs.RemoveTabType(this.SelectedTab.GetType());
-			// The default tab is removed first, so the specific tab becomes PropertyTabs[0], which
-			// the FilterProperty accessors rely on.
-			PropertyTabs.AddTabType(typeof(SpecificPropertyTab), PropertyTabScope.Static);
+			// The grid's default tab is the specific tab (DefaultTabType) and it stays the selected
+			// tab, which the FilterProperty accessors rely on.
 
 			Font = new Font("Arial", 10);
 
 			ToolbarVisible = false;
 			HelpVisible = true;
+		}
+
+		protected override Type DefaultTabType
+		{
+			get
+			{
+				return typeof(SpecificPropertyTab);
+			}
 		}
 
 		private event FilterPropertyEventHandler filterProperty;
@@ -35,12 +41,12 @@ namespace SamplesCenter.Common
 			// removes must stay paired.
 			add
 			{
-				((SpecificPropertyTab)PropertyTabs[0]).FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+				((SpecificPropertyTab)SelectedTab).FilterProperty += new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
 				filterProperty += value;
 			}
 			remove
 			{
-				((SpecificPropertyTab)PropertyTabs[0]).FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
+				((SpecificPropertyTab)SelectedTab).FilterProperty -= new FilterPropertyEventHandler(SpecificPropertyGrid_FilterProperty);
 				filterProperty -= value;
 			}
 		}

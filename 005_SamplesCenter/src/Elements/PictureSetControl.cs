@@ -8,9 +8,6 @@ namespace SamplesCenter.Elements
 {
 	public partial class PictureSetControl : UserControl
 	{
-		private SamplesCenter.Common.SpecificPropertyGrid propertyGrid1;
-		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget indicatorWidget1;
-
 		private void PictureSetControl_Load(object sender, System.EventArgs e)
 		{
 			// The name must match an element Name in the widget's instrument, so renaming that

@@ -1,7 +1,199 @@
 namespace SamplesCenter.Instruments
 {
+	using GarteTo.Framework.Serialization;
+	using GarteTo.Instrumentation.Model;
+	using GarteTo.Instrumentation.Windows.Forms;
+	using GarteTo.Instrumentation.Windows.Forms.Design;
+
 	public partial class DialControl : System.Windows.Forms.UserControl   {
-       
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget1;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget4;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget6;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget7;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget8;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget9;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget12;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget13;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget14;
+		private GarteTo.Instrumentation.Windows.Forms.IndicatorWidget widget15;
+		private System.Windows.Forms.TabControl tabControl1;
+		private System.Windows.Forms.TabPage simpleDialsTabPage;
+		private System.Windows.Forms.TabPage skinDialsTabPage;
+		private System.Windows.Forms.LinkLabel linkLabel1;
+		private System.Windows.Forms.LinkLabel linkLabel4;
+		private System.Windows.Forms.LinkLabel linkLabel6;
+		private System.Windows.Forms.LinkLabel linkLabel7;
+		private System.Windows.Forms.LinkLabel linkLabel8;
+		private System.Windows.Forms.LinkLabel linkLabel9;
+		private System.Windows.Forms.LinkLabel linkLabel12;
+		private System.Windows.Forms.LinkLabel linkLabel13;
+		private System.Windows.Forms.LinkLabel linkLabel14;
+		private System.Windows.Forms.LinkLabel linkLabel15;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+
+		public DialControl()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+
+			// Must follow InitializeComponent, because the labels and widgets are null until it
+			// has run.
+			Init();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+					components.Dispose();
+			}
+			base.Dispose( disposing );
+		}
+
+		private void Init()
+		{
+			// Each link carries its gauge in Tag, letting one click handler serve every link.
+			linkLabel1.Tag = this.widget1;
+			linkLabel4.Tag = this.widget4;
+			linkLabel6.Tag = this.widget6;
+			linkLabel7.Tag = this.widget7;
+			linkLabel8.Tag = this.widget8;
+			linkLabel9.Tag = this.widget9;
+			linkLabel12.Tag = this.widget12;
+			linkLabel13.Tag = this.widget13;
+			linkLabel14.Tag = this.widget14;
+			linkLabel15.Tag = this.widget15;
+		}
+
+		#region " Runing Designer "
+
+		private void runDesignerLinkLabel_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			using (DesignerForm designerForm = Instrument.CreateInstrumentDesignerForm())
+			{
+				// Sender must be one of the link labels tagged in Init; an untagged label would
+				// fail this cast or dereference.
+				Widget currentWidget = (Widget)((System.Windows.Forms.LinkLabel)sender).Tag;
+				
+				//Initialize instrument with cloned model instrument
+				designerForm.Instrument = 
+					(Instrument) XSerializationManager.Clone(currentWidget.Instrument);
+
+				// The designer edits a clone, so cancelling or closing the dialog leaves the
+				// original gauge untouched; the model is swapped in only on OK.
+				if (designerForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				{
+					currentWidget.Instrument = designerForm.Instrument;
+				}
+			}
+		}
+		#endregion
+
+		private void InitializeComponentPart2()
+		{
+			this.widget12.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Ticks\" id=\"9\" Distance=\"180\" Name=\"Ticks1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"10\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.NumericLabels\" id=\"11\" Distance=\"150\" Name=\"NumericLabels1\" OddLabelsDistance=\"0\"><Format type=\"GarteTo.Framework.Text.TextFormat\" id=\"12\" UseCultureSettings=\"true\" UseGroupSeparator=\"true\" /><Font type=\"GarteTo.Framework.Drawing.FontDescriptor\" id=\"13\" Size=\"8\" FamilyName=\"Microsoft Sans Serif\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"14\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Slider\" id=\"15\" Value=\"35\" Name=\"Slider1\"><Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"16\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Needle\" id=\"17\" StartPoint=\"234.375;234.375\" StartWidth=\"16\" EndPoint=\"300;120\" EndWidth=\"0\" Name=\"Needle1\"><Fill type=\"GarteTo.Framework.Drawing.SolidFill\" id=\"18\" Color=\"Red\" /><NeedlePoints type=\"GarteTo.Instrumentation.Model.NeedlePointCollection\" id=\"19\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"20\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"21\" Expression=\"r(0)\" PropertyName=\"StartPoint\" />" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"22\" Expression=\"r(Joint1.Radius - 20px)\" PropertyName=\"EndPoint\" /></Expressions></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"23\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"24\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"25\" /></Item></Elements>" +
+				"<Parameters type=\"GarteTo.Instrumentation.Model.ParameterCollection\" id=\"26\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"27\" /><Styles type=\"GarteTo.Instrumentation.Styles.StyleCollection\" id=\"28\" /></root>";
+			this.widget12.Location = new System.Drawing.Point(4, 4);
+			this.widget12.Maximum = 100D;
+			this.widget12.Minimum = 0D;
+			this.widget12.Name = "widget12";
+			this.widget12.Size = new System.Drawing.Size(170, 170);
+			this.widget12.SliderName = "Slider1";
+			this.widget12.TabIndex = 0;
+			this.widget12.Value = 35D;
+		}
+
+		private void InitializeComponentPart3()
+		{
+			this.widget13.Cursor = System.Windows.Forms.Cursors.Default;
+			this.widget13.Increment = 1D;
+			this.widget13.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Ticks\" id=\"9\" Distance=\"180\" Name=\"Ticks1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"10\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.NumericLabels\" id=\"11\" Distance=\"150\" Name=\"NumericLabels1\" OddLabelsDistance=\"0\"><Format type=\"GarteTo.Framework.Text.TextFormat\" id=\"12\" UseCultureSettings=\"true\" UseGroupSeparator=\"true\" /><Font type=\"GarteTo.Framework.Drawing.FontDescriptor\" id=\"13\" Size=\"8\" FamilyName=\"Microsoft Sans Serif\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"14\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Slider\" id=\"15\" Value=\"60\" Name=\"Slider1\"><Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"16\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Needle\" id=\"17\" StartPoint=\"234.375;234.375\" StartWidth=\"16\" EndPoint=\"300;120\" EndWidth=\"0\" Name=\"Needle1\"><Fill type=\"GarteTo.Framework.Drawing.SolidFill\" id=\"18\" Color=\"Red\" /><NeedlePoints type=\"GarteTo.Instrumentation.Model.NeedlePointCollection\" id=\"19\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"20\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"21\" Expression=\"r(0)\" PropertyName=\"StartPoint\" />" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"22\" Expression=\"r(Joint1.Radius - 20px)\" PropertyName=\"EndPoint\" /></Expressions></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"23\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"24\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"25\" /></Item></Elements>" +
+				"<Parameters type=\"GarteTo.Instrumentation.Model.ParameterCollection\" id=\"26\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"27\" /><Styles type=\"GarteTo.Instrumentation.Styles.StyleCollection\" id=\"28\" /></root>";
+			this.widget13.Location = new System.Drawing.Point(184, 4);
+			this.widget13.Maximum = 100D;
+			this.widget13.Minimum = 0D;
+			this.widget13.Name = "widget13";
+			this.widget13.Size = new System.Drawing.Size(170, 170);
+			this.widget13.SliderName = "Slider1";
+			this.widget13.TabIndex = 2;
+			this.widget13.Value = 60D;
+		}
+
+		private void InitializeComponentPart4()
+		{
+			this.widget14.Cursor = System.Windows.Forms.Cursors.Default;
+			this.widget14.Increment = 1D;
+			this.widget14.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Ticks\" id=\"9\" Distance=\"180\" Name=\"Ticks1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"10\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.NumericLabels\" id=\"11\" Distance=\"150\" Name=\"NumericLabels1\" OddLabelsDistance=\"0\"><Format type=\"GarteTo.Framework.Text.TextFormat\" id=\"12\" UseCultureSettings=\"true\" UseGroupSeparator=\"true\" /><Font type=\"GarteTo.Framework.Drawing.FontDescriptor\" id=\"13\" Size=\"8\" FamilyName=\"Microsoft Sans Serif\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"14\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Slider\" id=\"15\" Value=\"80\" Name=\"Slider1\"><Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"16\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Needle\" id=\"17\" StartPoint=\"234.375;234.375\" StartWidth=\"16\" EndPoint=\"300;120\" EndWidth=\"0\" Name=\"Needle1\"><Fill type=\"GarteTo.Framework.Drawing.SolidFill\" id=\"18\" Color=\"Red\" /><NeedlePoints type=\"GarteTo.Instrumentation.Model.NeedlePointCollection\" id=\"19\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"20\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"21\" Expression=\"r(0)\" PropertyName=\"StartPoint\" />" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"22\" Expression=\"r(Joint1.Radius - 20px)\" PropertyName=\"EndPoint\" /></Expressions></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"23\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"24\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"25\" /></Item></Elements>" +
+				"<Parameters type=\"GarteTo.Instrumentation.Model.ParameterCollection\" id=\"26\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"27\" /><Styles type=\"GarteTo.Instrumentation.Styles.StyleCollection\" id=\"28\" /></root>";
+			this.widget14.Location = new System.Drawing.Point(184, 204);
+			this.widget14.Maximum = 100D;
+			this.widget14.Minimum = 0D;
+			this.widget14.Name = "widget14";
+			this.widget14.Size = new System.Drawing.Size(170, 170);
+			this.widget14.SliderName = "Slider1";
+			this.widget14.TabIndex = 6;
+			this.widget14.Value = 80D;
+		}
+
+		private void InitializeComponentPart5()
+		{
+			this.widget15.Cursor = System.Windows.Forms.Cursors.Default;
+			this.widget15.Increment = 1D;
+			this.widget15.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Ticks\" id=\"9\" Distance=\"180\" Name=\"Ticks1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"10\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.NumericLabels\" id=\"11\" Distance=\"150\" Name=\"NumericLabels1\" OddLabelsDistance=\"0\"><Format type=\"GarteTo.Framework.Text.TextFormat\" id=\"12\" UseCultureSettings=\"true\" UseGroupSeparator=\"true\" /><Font type=\"GarteTo.Framework.Drawing.FontDescriptor\" id=\"13\" Size=\"8\" FamilyName=\"Microsoft Sans Serif\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"14\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Slider\" id=\"15\" Value=\"0.40613425478212134\" Name=\"Slider1\"><Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"16\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Needle\" id=\"17\" StartPoint=\"234.375;234.375\" StartWidth=\"16\" EndPoint=\"300;120\" EndWidth=\"0\" Name=\"Needle1\"><Fill type=\"GarteTo.Framework.Drawing.SolidFill\" id=\"18\" Color=\"Red\" /><NeedlePoints type=\"GarteTo.Instrumentation.Model.NeedlePointCollection\" id=\"19\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"20\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"21\" Expression=\"r(0)\" PropertyName=\"StartPoint\" />" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"22\" Expression=\"r(Joint1.Radius - 20px)\" PropertyName=\"EndPoint\" /></Expressions></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"23\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"24\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"25\" /></Item></Elements>" +
+				"<Parameters type=\"GarteTo.Instrumentation.Model.ParameterCollection\" id=\"26\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"27\" /><Styles type=\"GarteTo.Instrumentation.Styles.StyleCollection\" id=\"28\" /></root>";
+		}
+
 		/// <summary>
 		/// All six designer links share one handler; widget7 and widget9 Values match their stored
 		/// Slider1 values.
@@ -298,6 +490,82 @@ namespace SamplesCenter.Instruments
 			((System.Windows.Forms.Control)this.widget6).Cursor = System.Windows.Forms.Cursors.Default;
 			this.widget6.HideFocusRectangle = true;
 			this.widget6.Increment = 1;
+		}
+
+		private void InitializeComponentPart7()
+		{
+			this.widget6.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Circle\" id=\"3\" Center=\"234.375;234.375\" Radius=\"220\" Name=\"Circle1\"><Fill type=\"GarteTo.Framework.Drawing.SolidFill\" id=\"4\" Color=\"Gainsboro\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"5\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"6\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"7\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"8\" Name=\"Scale1\">" +
+				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"9\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Ticks\" id=\"10\" Distance=\"180\" Name=\"Ticks1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"11\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.NumericLabels\" id=\"12\" Distance=\"145\" Name=\"NumericLabels1\" OddLabelsDistance=\"0\"><Format type=\"GarteTo.Framework.Text.TextFormat\" id=\"13\" UseCultureSettings=\"true\" UseGroupSeparator=\"true\" /><Font type=\"GarteTo.Framework.Drawing.FontDescriptor\" id=\"14\" Size=\"8\" FamilyName=\"Microsoft Sans Serif\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"15\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Slider\" id=\"16\" Value=\"65\" Name=\"Slider1\"><Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"17\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Needle\" id=\"18\" StartPoint=\"234.375;234.375\" StartWidth=\"20\" EndPoint=\"300;120\" EndWidth=\"0\" Name=\"Needle1\"><Fill type=\"GarteTo.Framework.Drawing.SolidFill\" id=\"19\" Color=\"Black\" /><NeedlePoints type=\"GarteTo.Instrumentation.Model.NeedlePointCollection\" id=\"20\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"21\">" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"22\" Expression=\"r(0)\" PropertyName=\"StartPoint\" />" +
+				"<Item type=\"GarteTo.Instrumentation.Model.ExpressionBinding\" id=\"23\" Expression=\"r(Joint1.Radius - 30px)\" PropertyName=\"EndPoint\" /></Expressions></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"24\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"25\" /></Item></Elements><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"26\" /></Item></Elements>" +
+				"<Parameters type=\"GarteTo.Instrumentation.Model.ParameterCollection\" id=\"27\" /><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"28\" /><Styles type=\"GarteTo.Instrumentation.Styles.StyleCollection\" id=\"29\" /></root>";
+			this.widget6.Location = new System.Drawing.Point(320, 184);
+			this.widget6.Maximum = 100D;
+			this.widget6.Minimum = 0D;
+			this.widget6.Name = "widget6";
+			this.widget6.SliderName = "Slider1";
+			this.widget6.TabIndex = 10;
+			this.widget6.Value = 65D;
+			this.skinDialsTabPage.Controls.Add(this.linkLabel15);
+			this.skinDialsTabPage.Controls.Add(this.linkLabel14);
+			this.skinDialsTabPage.Controls.Add(this.linkLabel13);
+			this.skinDialsTabPage.Controls.Add(this.linkLabel12);
+			this.skinDialsTabPage.Controls.Add(this.widget15);
+			this.skinDialsTabPage.Controls.Add(this.widget14);
+			this.skinDialsTabPage.Controls.Add(this.widget13);
+			this.skinDialsTabPage.Controls.Add(this.widget12);
+			this.skinDialsTabPage.Location = new System.Drawing.Point(4, 22);
+			this.skinDialsTabPage.Name = "skinDialsTabPage";
+			this.skinDialsTabPage.Size = new System.Drawing.Size(656, 438);
+			this.skinDialsTabPage.TabIndex = 1;
+			this.skinDialsTabPage.Text = "Skin dials";
+			this.linkLabel15.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.linkLabel15.Location = new System.Drawing.Point(4, 376);
+			this.linkLabel15.Name = "linkLabel15";
+			this.linkLabel15.Size = new System.Drawing.Size(170, 20);
+			this.linkLabel15.TabIndex = 5;
+			this.linkLabel15.TabStop = true;
+			this.linkLabel15.Text = "Run designer";
+			this.linkLabel15.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.runDesignerLinkLabel_LinkClicked);
+			this.linkLabel14.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.linkLabel14.Location = new System.Drawing.Point(184, 376);
+			this.linkLabel14.Name = "linkLabel14";
+			this.linkLabel14.Size = new System.Drawing.Size(170, 20);
+			this.linkLabel14.TabIndex = 7;
+			this.linkLabel14.TabStop = true;
+			this.linkLabel14.Text = "Run designer";
+			this.linkLabel14.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.runDesignerLinkLabel_LinkClicked);
+			this.linkLabel13.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.linkLabel13.Location = new System.Drawing.Point(184, 176);
+			this.linkLabel13.Name = "linkLabel13";
+			this.linkLabel13.Size = new System.Drawing.Size(170, 20);
+			this.linkLabel13.TabIndex = 3;
+			this.linkLabel13.TabStop = true;
+			this.linkLabel13.Text = "Run designer";
+			this.linkLabel13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.runDesignerLinkLabel_LinkClicked);
+			this.linkLabel12.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.linkLabel12.Location = new System.Drawing.Point(4, 176);
+			this.linkLabel12.Name = "linkLabel12";
+			this.linkLabel12.Size = new System.Drawing.Size(170, 20);
+			this.linkLabel12.TabIndex = 1;
+			this.linkLabel12.TabStop = true;
+			this.linkLabel12.Text = "Run designer";
+			this.linkLabel12.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.runDesignerLinkLabel_LinkClicked);
+			this.Controls.Add(this.tabControl1);
+			this.Name = "DialControl";
+			this.Size = new System.Drawing.Size(664, 464);
+			this.tabControl1.ResumeLayout(false);
+			this.simpleDialsTabPage.ResumeLayout(false);
+			this.skinDialsTabPage.ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 	}
 }
