@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using GarteTo.Charts.Windows.Forms;
 using GarteTo.Framework.Serialization;
 using GarteTo.Instrumentation.Model;
@@ -168,7 +169,8 @@ namespace GarteTo.Charts
 		/// <summary>
 		/// One value per item of the source (DataTable/DataView rows, else the items; with a
 		/// DataMember, the child rows or list that each item holds under that name), each field
-		/// of the value taken from the item's field that its binding names.
+		/// of the value taken from the item's field that its binding names. Items with an equal
+		/// Argument are aggregated: their numeric Values are summed into one point.
 		/// </summary>
 		internal void Bind(object source)
 		{
@@ -178,11 +180,30 @@ namespace GarteTo.Charts
 			foreach (object item in Items(source))
 			{
 				if (member.Length == 0)
-					values.Add(NewValue(item));
+					Aggregate(values, NewValue(item));
 				else
 					foreach (object child in Items(Field(item, member)))
-						values.Add(NewValue(child));
+						Aggregate(values, NewValue(child));
 			}
+		}
+
+		static void Aggregate(SeriesValueCollection values, SeriesValue value)
+		{
+			object argument = value["Argument"];
+			if (argument != null && IsNumber(value["Value"]))
+				foreach (SeriesValue point in values)
+					if (argument.Equals(point["Argument"]) && IsNumber(point["Value"]))
+					{
+						point["Value"] = Convert.ToDouble(point["Value"], CultureInfo.InvariantCulture) + Convert.ToDouble(value["Value"], CultureInfo.InvariantCulture);
+						return;
+					}
+			values.Add(value);
+		}
+
+		static bool IsNumber(object value)
+		{
+			TypeCode code = value == null ? TypeCode.Empty : Type.GetTypeCode(value.GetType());
+			return code >= TypeCode.SByte && code <= TypeCode.Decimal;
 		}
 
 		SeriesValue NewValue(object item)
@@ -329,6 +350,25 @@ namespace GarteTo.Charts
 
 	public class Stacked100BarSeriesView : BarSeriesViewBase
 	{
+	}
+
+	/// <summary>Stock and candle stick views keep their ReductionValue in the model; the viewer lists it.</summary>
+	public class StockSeriesView : SeriesView
+	{
+		public ReductionValue ReductionValue
+		{
+			get { return Get("ReductionValue", ReductionValue.Close); }
+			set { Set("ReductionValue", value); }
+		}
+	}
+
+	public class CandleStickSeriesView : SeriesView
+	{
+		public ReductionValue ReductionValue
+		{
+			get { return Get("ReductionValue", ReductionValue.Close); }
+			set { Set("ReductionValue", value); }
+		}
 	}
 
 	public class Axis : Composite

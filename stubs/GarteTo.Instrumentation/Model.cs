@@ -93,6 +93,28 @@ namespace GarteTo.Instrumentation.Model
 		}
 	}
 
+	/// <summary>The value labels of a scale: how far from it, at what angle, and every how many values.</summary>
+	public class ScaleLabels : Element
+	{
+		public double Distance
+		{
+			get { return Get("Distance", 0.0); }
+			set { Set("Distance", value); }
+		}
+
+		public double TextAngle
+		{
+			get { return Get("TextAngle", 0.0); }
+			set { Set("TextAngle", value); }
+		}
+
+		public SmartValue Step
+		{
+			get { return Get("Step", new SmartValue(SmartValueKind.Numeric, 1)); }
+			set { Set("Step", value); }
+		}
+	}
+
 	public enum SmartValueKind
 	{
 		Numeric,

@@ -100,6 +100,8 @@ namespace GarteTo.Reporting.View
 					AddData(name + "." + table.TableName, table, result);
 				return;
 			}
+			if (data is DataView)
+				data = ((DataView)data).ToTable();
 			if (data is DataTable)
 			{
 				DataTable table = (DataTable)data;
