@@ -357,6 +357,7 @@ namespace GarteTo.Examples.Charts {
 			AddNode("Print and export", typeof(PrintAndExport), featuresNode, "This example demonstrates the ability to export charts to image and to print chart.");
 			AddNode("Ocilloscope", typeof(Oscilloscope), featuresNode, "This example demonstrates creation of an oscilloscope using of the Chart ModelKit");
 			AddNode("Localization", typeof(LocalizationExample), featuresNode, "This example demonstrates the ability to localize the product.");
+			AddNode("Transparent series", typeof(TransparentSeries), featuresNode, "This example demonstrates a transparent series.");
 
 			TreeNode dashboardNode = AddNode("Using DashboardViewer control", null, null, "These examples demonstrate the use of DashboardViewer control");
 			AddNode("Using DashboardViewer", typeof(DashboardUsing), dashboardNode, "These example demonstrate the use Chart ModelKit with Instrumnetation ModelKit. A chart and different indicators are used on the same instrument.");

@@ -271,5 +271,16 @@ namespace GarteTo.Examples.Charts.ChartTypes
                 reductionComboBox.Items.Add(o);
             reductionComboBox.SelectedIndex = reductionComboBox.Items.IndexOf(ReductionValue.Close);
         }
+
+        private void reductionComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Series1 and Series2 are the names in the chart stream; both take the chosen value.
+            foreach (string name in new string[] { "Series1", "Series2" })
+            {
+                Series series = chartViewer1.Chart.GetByName(name) as Series;
+                if (series != null && series.View is CandleStickSeriesView)
+                    (series.View as CandleStickSeriesView).ReductionValue = (ReductionValue)reductionComboBox.SelectedItem;
+            }
+        }
     }
 }

@@ -5,6 +5,7 @@ namespace GarteTo.Examples.Charts.ChartTypes
 	using System.Drawing;
 	using GarteTo.Charts;
 	using GarteTo.Charts.Windows.Forms;
+	using Point = GarteTo.Examples.Charts.Point;
 
 	/// <summary>
 	/// Класс-демонстратор анализатора спектра.

@@ -6,6 +6,7 @@ namespace GarteTo.Examples.Charts.ChartTypes
     using System.Windows.Forms;
     using GarteTo.Charts;
     using GarteTo.Charts.Windows.Forms;
+    using Point = GarteTo.Examples.Charts.Point;
 
     public class StepLine : BaseUserControl
     {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using GarteTo.Charts;
 using GarteTo.Charts.Windows.Forms;
-using GarteTo.ChartSamplesCenter;
+using GarteTo.Examples.Charts;
 
 namespace GarteTo.Examples.Charts.ChartTypes
 {
@@ -185,6 +185,17 @@ namespace GarteTo.Examples.Charts.ChartTypes
             // IndexOf matches boxed enum values by Equals, so it finds the item added above. A
             // value absent from the list would give -1 and leave nothing selected.
             reductionComboBox.SelectedIndex = reductionComboBox.Items.IndexOf(ReductionValue.ApproximationsHigh);	
+        }
+
+        private void reductionComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Series1 and Series2 are the names in the chart stream; both take the chosen value.
+            foreach (string name in new string[] { "Series1", "Series2" })
+            {
+                Series series = chartViewer1.Chart.GetByName(name) as Series;
+                if (series != null && series.View is StockSeriesView)
+                    (series.View as StockSeriesView).ReductionValue = (ReductionValue)reductionComboBox.SelectedItem;
+            }
         }
     }
 }

@@ -10,11 +10,11 @@ namespace GarteTo.Examples.Charts.DataSources
         {
         private System.Windows.Forms.Panel topPanel;
         private System.Windows.Forms.Splitter splitter1;
-        private GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
+        protected GarteTo.Charts.Windows.Forms.ChartViewer chartViewer1;
         private System.Windows.Forms.Panel leftPanel;
         private System.Windows.Forms.Panel picturePanel;
         private System.Windows.Forms.Splitter splitter2;
-        private System.Windows.Forms.DataGrid dataGrid1;
+        protected System.Windows.Forms.DataGrid dataGrid1;
         /// <summary>
         /// Required designer variable.
         /// </summary>

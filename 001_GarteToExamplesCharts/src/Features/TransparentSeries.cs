@@ -10,7 +10,7 @@ namespace GarteTo.Examples.Charts.Features
 	/// <summary>
 	/// Summary description for TransparentSeries.
 	/// </summary>
-	public class TransparentSeries : GarteTo.Examples.Charts.Features.BaseUserControl
+	public class TransparentSeries : GarteTo.Examples.Charts.BaseUserControl
 	{
         private DataSet dataSet1;
         private DataColumn Sales;
