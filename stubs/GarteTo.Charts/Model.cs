@@ -16,7 +16,8 @@ namespace GarteTo.Charts
 {
 	public enum PieSeriesPlacingType
 	{
-		Nested
+		Nested,
+		Separate
 	}
 
 	public enum ViewType
@@ -45,7 +46,8 @@ namespace GarteTo.Charts
 
 	public enum DockingStyle
 	{
-		Outside
+		Outside,
+		Inside
 	}
 
 	public enum DisplayingInLegendType
