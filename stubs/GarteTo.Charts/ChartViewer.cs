@@ -176,7 +176,7 @@ namespace GarteTo.Charts.Windows.Forms
 		/// <summary>
 		/// The text lines the viewer paints: one per chart element (its name, type, text, and its
 		/// values but the layout ones; a series also its view), and under each visible series one
-		/// per point, "(argument, value)" and its other values.
+		/// per point, "(argument, value)" and its other values, then the series its splitter made.
 		/// </summary>
 		[Browsable(false)]
 		public string[] Lines
@@ -203,15 +203,14 @@ namespace GarteTo.Charts.Windows.Forms
 			Add(lines, text + Values(element, "Name", "Visible", "Text", "Center", "Size", "Margins", "Padding", "ItemMargins"), element, null);
 			if (series != null && series.Visible)
 			{
-				foreach (object item in series.Values)
+				foreach (SeriesValue point in series.SortedValues())
 				{
-					SeriesValue point = item as SeriesValue;
-					if (point == null)
-						continue;
 					double number;
 					bool isNumber = double.TryParse(XmlValue.Format(point["Value"]), NumberStyles.Float, CultureInfo.InvariantCulture, out number);
 					Add(lines, indent + "    (" + XmlValue.Format(point["Argument"]) + ", " + XmlValue.Format(point["Value"]) + ")" + Values(point, "Argument", "Value"), series, isNumber ? number : (double?)null);
 				}
+				foreach (Series part in series.SortedParts())
+					AddLines(part, indent + "  ", lines);
 			}
 			foreach (Element child in ElementsBelow(element))
 				AddLines(child, indent + "  ", lines);

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using GarteTo.Charts.Windows.Forms;
 using GarteTo.Framework.Serialization;
 using GarteTo.Instrumentation.Model;
@@ -124,6 +125,9 @@ namespace GarteTo.Charts
 
 	public class Series : Composite
 	{
+		readonly List<Series> parts = new List<Series>();
+		Series template;
+
 		/// <summary>The view type (pie, bar, line ...) with its settings.</summary>
 		public SeriesView View
 		{
@@ -170,21 +174,96 @@ namespace GarteTo.Charts
 		/// One value per item of the source (DataTable/DataView rows, else the items; with a
 		/// DataMember, the child rows or list that each item holds under that name), each field
 		/// of the value taken from the item's field that its binding names. Items with an equal
-		/// Argument are aggregated: their numeric Values are summed into one point.
+		/// Argument are aggregated: their numeric Values are summed into one point. With a
+		/// SeriesSplitter, the values go to one series per distinct value of that field instead.
 		/// </summary>
 		internal void Bind(object source)
 		{
 			SeriesValueCollection values = Values;
 			values.Clear();
+			parts.Clear();
 			string member = Get("DataMember", "");
 			foreach (object item in Items(source))
 			{
 				if (member.Length == 0)
-					Aggregate(values, NewValue(item));
+					Add(item);
 				else
 					foreach (object child in Items(Field(item, member)))
-						Aggregate(values, NewValue(child));
+						Add(child);
 			}
+		}
+
+		void Add(object item)
+		{
+			string splitter = Get("SeriesSplitter", "");
+			if (splitter.Length == 0)
+			{
+				Aggregate(Values, NewValue(item));
+				return;
+			}
+			string name = XmlValue.Format(Field(item, splitter));
+			Series part = parts.Find(p => p.Name == name);
+			if (part == null)
+			{
+				part = new Series { Name = name, template = this };
+				part.Set("View", XSerializationManager.Clone(View));
+				parts.Add(part);
+			}
+			Aggregate(part.Values, NewValue(item));
+		}
+
+		/// <summary>
+		/// The points, in the order SortingType gives when it is set: Ascending and Descending by the
+		/// value that Sort names (the point's value bound from that field, or of that name; else the
+		/// Argument), YDescending by Value, largest first. A split series sorts as the one it came from.
+		/// </summary>
+		internal IEnumerable<SeriesValue> SortedValues()
+		{
+			Series settings = template ?? this;
+			IEnumerable<SeriesValue> points = Values.OfType<SeriesValue>();
+			if (!settings.Contains("SortingType"))
+				return points;
+			string name = settings.Get("Sort", "");
+			foreach (SeriesBinding binding in settings.Bindings)
+				if (binding.PropertyName == name)
+					name = binding.SeriesValueName;
+			return Order(points, settings.SortingType, p => p.Contains(name) ? p[name] : p["Argument"], p => p["Value"]);
+		}
+
+		/// <summary>
+		/// The series the splitter made, in the order SeriesSortingType gives when it is set:
+		/// Ascending and Descending by name, YDescending by the sum of their values, largest first.
+		/// </summary>
+		internal IEnumerable<Series> SortedParts()
+		{
+			if (!Contains("SeriesSortingType"))
+				return parts;
+			return Order(parts, SeriesSortingType, p => p.Name, p => p.Values.OfType<SeriesValue>().Sum(v => Number(v["Value"]) ?? 0));
+		}
+
+		static IEnumerable<T> Order<T>(IEnumerable<T> items, SortingType type, Func<T, object> key, Func<T, object> y)
+		{
+			IComparer<object> comparer = Comparer<object>.Create(CompareValues);
+			if (type == SortingType.Ascending)
+				return items.OrderBy(key, comparer);
+			if (type == SortingType.Descending)
+				return items.OrderByDescending(key, comparer);
+			return items.OrderByDescending(y, comparer);
+		}
+
+		/// <summary>Numbers (typed, or as read from XML) by size, other values by their text.</summary>
+		static int CompareValues(object a, object b)
+		{
+			double? x = Number(a), y = Number(b);
+			if (x != null && y != null)
+				return x.Value.CompareTo(y.Value);
+			return string.CompareOrdinal(XmlValue.Format(a), XmlValue.Format(b));
+		}
+
+		static double? Number(object value)
+		{
+			double number;
+			return double.TryParse(XmlValue.Format(value), NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? number : (double?)null;
 		}
 
 		static void Aggregate(SeriesValueCollection values, SeriesValue value)
