@@ -14,12 +14,12 @@ namespace Tests
 		// These samples construct an OleDbConnection (Jet), whose constructor and finalizer throw under Mono.
 		static readonly string[] Jet = { "NestedDataSource", "ChartInRSS", "ChartsTypesInRSS", "DataCubeViewControl" };
 
-		static void Start(Action<Form> check)
+		internal static void Start(Action<Form> check)
 		{
 			Ui.Run(() => Ui.RunMain(() => Ui.Call(typeof(SampleCenter), "Main"), check));
 		}
 
-		static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+		internal static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
 		{
 			foreach (TreeNode node in nodes)
 			{
@@ -29,7 +29,7 @@ namespace Tests
 			}
 		}
 
-		static T Find<T>(Control control) where T : Control
+		internal static T Find<T>(Control control) where T : Control
 		{
 			if (control is T)
 				return (T)control;

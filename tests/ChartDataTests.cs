@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using GarteTo.Charts;
+using GarteTo.Charts.Windows.Forms;
+using GarteTo.Examples.Charts;
+using GarteTo.Examples.Charts.Features;
+using GarteTo.Framework.Expressions.Design;
+using GarteTo.Framework.Localization;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Tests
+{
+	public class ChartDataTests
+	{
+		static readonly string[] Sales = { "50", "75", "80", "110", "250", "200", "180", "70", "270", "230", "240" };
+
+		/// <summary>The point lines ("(argument, value)") painted under the series of that name.</summary>
+		static List<string> Points(ChartViewer viewer, string series)
+		{
+			List<string> lines = viewer.Lines.Select(l => l.Trim()).ToList();
+			int i = lines.FindIndex(l => l.StartsWith(series + " ("));
+			Assert.True(i >= 0, series);
+			return lines.Skip(i + 1).TakeWhile(l => l.StartsWith("(")).ToList();
+		}
+
+		static List<string> Values(ChartViewer viewer, string series)
+		{
+			return Points(viewer, series).Select(p => p.Substring(p.IndexOf(", ") + 2).TrimEnd(')')).ToList();
+		}
+
+		static void Wait(Func<bool> done)
+		{
+			for (int i = 0; i < 100 && !done(); i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+		}
+
+		[Fact]
+		public void DataSamplesShowTheirDataInTheChart()
+		{
+			ChartSamplesTests.Start(form =>
+			{
+				TreeView tree = Ui.Field<TreeView>(form, "treeView1");
+				Func<string, Control> open = text =>
+				{
+					TreeNode node = ChartSamplesTests.All(tree.Nodes).First(n => n.Text == text);
+					tree.SelectedNode = node;
+					Application.DoEvents();
+					return ((SampleTag)node.Tag).Control;
+				};
+				Func<Control, ChartViewer> viewer = ChartSamplesTests.Find<ChartViewer>;
+				// The year arguments are expressions (getYear(Date)), which the stand-in doesn't evaluate.
+				foreach (string text in new[] { "Getting Started", "ADO data source", "Custom business object" })
+					Assert.Equal(Sales, Values(viewer(open(text)), "Series1"));
+
+				ChartViewer multi = viewer(open("Multi DataSource"));
+				Assert.Equal(54, Points(multi, "Series1").Count);
+				Assert.Contains("(0, 0)", Points(multi, "Series1"));
+				Assert.Contains("(0, 1)", Points(multi, "Series2"));
+
+				Control linear = open("Linear Binding");
+				Assert.Equal(new[] { "4", "7", "2", "6" }, Values(viewer(linear), "Series1"));
+				DataGrid grid = Ui.Field<DataGrid>(linear, "dataGrid1");
+				// Edit the second row's cell, then leave the row, which ends its edit.
+				grid.CurrentCell = new DataGridCell(1, 0);
+				grid[1, 0] = 9.0;
+				grid.CurrentCell = new DataGridCell(2, 0);
+				Assert.Equal(new[] { "4", "9", "2", "6" }, Values(viewer(linear), "Series1"));
+
+				// One series per Splitter value.
+				ChartViewer grouping = viewer(open("Grouping"));
+				Assert.Equal(new[] { "(A, 4)", "(B, 7)" }, Points(grouping, "A"));
+				Assert.Equal(new[] { "(C, 2)", "(D, 6)", "(E, 3)" }, Points(grouping, "B"));
+				Assert.Equal(new[] { "(F, 7)" }, Points(grouping, "C"));
+
+				// Sorting starts with the largest values first; the combo boxes change the order of values and series.
+				Control sorting = open("Sorting");
+				ChartViewer sorted = viewer(sorting);
+				Assert.Equal(new[] { "(D, 6)", "(E, 3)", "(C, 2)" }, Points(sorted, "B"));
+				Ui.Field<ComboBox>(sorting, "valuesComboBox").SelectedItem = SortingType.Ascending;
+				Ui.Field<ComboBox>(sorting, "seriesSortComboBox").SelectedItem = SortingType.Descending;
+				Assert.Equal(new[] { "(C, 2)", "(E, 3)", "(D, 6)" }, Points(sorted, "B"));
+				Assert.Equal(new[] { "C", "B", "A" }, sorted.Lines.Select(l => l.Trim().Split(' ')).Where(w => w[1] == "(Series)" && w[0].Length == 1).Select(w => w[0]));
+
+				// One series per process name; a process started later shows once the timer has fired.
+				ChartViewer processes = viewer(open("Other data source"));
+				Assert.Single(Points(processes, Process.GetCurrentProcess().ProcessName));
+				using (Process sleep = Process.Start("sleep", "20"))
+				{
+					Wait(() => processes.Lines.Any(l => l.Trim().StartsWith("sleep (Series)")));
+					sleep.Kill();
+				}
+				Assert.Single(Points(processes, "sleep"));
+			});
+		}
+
+		[Fact]
+		public void ExpressionEditorOkAddsTheBindingAndSetsTheTitle()
+		{
+			Ui.Run(() =>
+			{
+				Expression sample = new Expression();
+				Ui.Show(sample, () =>
+				{
+					ChartViewer viewer = Ui.Field<ChartViewer>(sample, "chartViewer1");
+					Series series = (Series)viewer.Chart.GetByName("Series1");
+					int bindings = series.Bindings.Count;
+					Ui.Answer(() => Ui.Field<Button>(sample, "button1").PerformClick(), dialog =>
+					{
+						ExpressionEditorForm editor = Assert.IsType<ExpressionEditorForm>(dialog);
+						Assert.Equal("sin(X)", editor.Expression);
+						editor.Expression = "cos(X) * 2";
+						editor.DialogResult = DialogResult.OK;
+					});
+					// The binding the control added before is replaced by the new one.
+					Assert.Equal(bindings, series.Bindings.Count);
+					SeriesBinding last = (SeriesBinding)series.Bindings[bindings - 1];
+					Assert.Equal("cos(X) * 2", last.PropertyName);
+					Assert.Equal("Value", last.SeriesValueName);
+					Assert.Equal("cos(X) * 2", ((Title)viewer.Chart.GetByName("Title1")).Text);
+					Assert.Equal(36, Points(viewer, "Series1").Count);
+				});
+			});
+		}
+
+		/// <summary>Types the path into a file dialog's name box and presses its Open/Save button.</summary>
+		static void AnswerFile(Form dialog, string path)
+		{
+			Stack<Control> controls = new Stack<Control>(new[] { dialog });
+			while (controls.Count > 0)
+			{
+				Control control = controls.Pop();
+				if (control is ComboBox && ((ComboBox)control).DropDownStyle != ComboBoxStyle.DropDownList)
+					control.Text = path;
+				foreach (Control child in control.Controls)
+					controls.Push(child);
+			}
+			((Button)dialog.AcceptButton).PerformClick();
+		}
+
+		[Fact]
+		public void InteractiveHoverNamesTheElementAndClickEditsIt()
+		{
+			Ui.Run(() =>
+			{
+				Interactive sample = new Interactive();
+				Ui.Show(sample, () =>
+				{
+					ChartViewer viewer = Ui.Field<ChartViewer>(sample, "chartViewer1");
+					int y = 5 + viewer.Font.Height * Array.FindIndex(viewer.Lines, l => l.Trim().StartsWith("Title ("));
+					Ui.Call(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 20, y, 0));
+					Assert.Contains("Element type = 'Title' \n Element name = 'Title'", Ui.Field<Label>(sample, "infoLabel").Text);
+					Ui.Call(viewer, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, y, 0));
+					PropertyGrid grid = Ui.Field<PropertyGrid>(sample, "propertyGrid");
+					Assert.Same(viewer.Chart.GetByName("Title"), grid.SelectedObject);
+					Assert.Equal("'Title' properties", Ui.Field<GroupBox>(sample, "groupBox1").Text);
+					System.ComponentModel.TypeDescriptor.GetProperties(grid.SelectedObject)["Text"].SetValue(grid.SelectedObject, "Edited");
+					Assert.Contains(viewer.Lines, l => l.Trim().StartsWith("Title (Title) Text=Edited"));
+				});
+			});
+		}
+
+		[Fact]
+		public void SerializationSaveThenOpenGivesTheSameChart()
+		{
+			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+			try
+			{
+				Ui.Run(() =>
+				{
+					Serialization sample = new Serialization();
+					Ui.Show(sample, () =>
+					{
+						ChartViewer viewer = Ui.Field<ChartViewer>(sample, "chartViewer1");
+						string[] saved = viewer.Lines;
+						Ui.Answer(() => Ui.Field<Button>(sample, "serializationButton").PerformClick(), dialog => AnswerFile(dialog, path));
+						Assert.True(File.Exists(path));
+						((Series)viewer.Chart.GetByName("Series1")).Visible = false;
+						Chart before = viewer.Chart;
+						Ui.Answer(() => Ui.Field<Button>(sample, "deserializationButton").PerformClick(), dialog => AnswerFile(dialog, path));
+						Assert.NotSame(before, viewer.Chart);
+						Assert.Equal(saved, viewer.Lines);
+					});
+				});
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void ExportWritesTheImageFile()
+		{
+			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			try
+			{
+				Ui.Run(() =>
+				{
+					PrintAndExport sample = new PrintAndExport();
+					Ui.Show(sample, () =>
+					{
+						Ui.Answer(() => Ui.Field<Button>(sample, "exportButton").PerformClick(), dialog => AnswerFile(dialog, path));
+						using (System.Drawing.Image image = System.Drawing.Image.FromFile(path))
+						{
+							Assert.Equal(System.Drawing.Imaging.ImageFormat.Png, image.RawFormat);
+							Assert.Equal(Ui.Field<ChartViewer>(sample, "chartViewer1").Size, image.Size);
+						}
+					});
+				});
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
+
+		[Fact]
+		public void OscilloscopeTimerMovesTheCurves()
+		{
+			Ui.Run(() =>
+			{
+				Oscilloscope sample = new Oscilloscope();
+				Ui.Show(sample, () =>
+				{
+					ChartViewer viewer = Ui.Field<ChartViewer>(sample, "chartViewer1");
+					// The sample reads its data sources at the first tick.
+					Wait(() => Points(viewer, "Series1").Count == 200);
+					List<string> first = Points(viewer, "Series1");
+					Wait(() => !Points(viewer, "Series1").SequenceEqual(first));
+					// The points move left by the ticks that passed: the old ones go on where the new ones begin.
+					List<string> now = Points(viewer, "Series1");
+					Assert.Contains(Enumerable.Range(1, 100), n => first.Skip(n).SequenceEqual(now.Take(200 - n)));
+				});
+			});
+		}
+
+		[Fact]
+		public void LocalizationListsTheFolderFilesAndChoosingOneSetsTheLanguage()
+		{
+			// The key the sample reads, taken from its code.
+			var method = typeof(LocalizationExample).GetMethod("FillLocalizationList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+			byte[] il = method.GetMethodBody().GetILAsByteArray();
+			string key = Enumerable.Range(0, il.Length - 4).Where(i => il[i] == 0x72 && il[i + 4] == 0x70)
+				.Select(i => method.Module.ResolveString(BitConverter.ToInt32(il, i + 1))).First(s => s.StartsWith(@"Software\"));
+			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(Path.Combine(folder, "de.xml"), "<Localization Description=\"Deutsch\"><Section Name=\"S\"><String Key=\"K\" Value=\"Wert\" /></Section></Localization>");
+			Registry.CurrentUser.CreateSubKey(key).SetValue("LocalizationFolder", folder);
+			try
+			{
+				Ui.Run(() =>
+				{
+					LocalizationExample sample = new LocalizationExample();
+					Ui.Show(sample, () =>
+					{
+						ListBox list = Ui.Field<ListBox>(sample, "listBox1");
+						Assert.Equal(new[] { "Default", "Deutsch" }, list.Items.Cast<object>().Select(i => i.ToString()));
+						list.SelectedIndex = 1;
+						Assert.Equal("Wert", Language.CurrentLanguage.GetString("S", "K", "default"));
+						list.SelectedIndex = 0;
+						Assert.Same(Language.DefaultLanguage, Language.CurrentLanguage);
+					});
+				});
+			}
+			finally
+			{
+				Registry.CurrentUser.CreateSubKey(key).DeleteValue("LocalizationFolder", false);
+				Directory.Delete(folder, true);
+			}
+		}
+	}
+}
