@@ -247,10 +247,7 @@ namespace Tests
 		public void LocalizationListsTheFolderFilesAndChoosingOneSetsTheLanguage()
 		{
 			// The key the sample reads, taken from its code.
-			var method = typeof(LocalizationExample).GetMethod("FillLocalizationList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-			byte[] il = method.GetMethodBody().GetILAsByteArray();
-			string key = Enumerable.Range(0, il.Length - 4).Where(i => il[i] == 0x72 && il[i + 4] == 0x70)
-				.Select(i => method.Module.ResolveString(BitConverter.ToInt32(il, i + 1))).First(s => s.StartsWith(@"Software\"));
+			string key = Ui.LiteralIn(typeof(LocalizationExample).GetMethod("FillLocalizationList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), @"Software\");
 			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 			Directory.CreateDirectory(folder);
 			File.WriteAllText(Path.Combine(folder, "de.xml"), "<Localization Description=\"Deutsch\"><Section Name=\"S\"><String Key=\"K\" Value=\"Wert\" /></Section></Localization>");

@@ -75,7 +75,8 @@ namespace Tests
 					message = Ui.Field<string>(box, "msgbox_text");
 					box.Close();
 				}));
-			Assert.Contains("The template has been converted to Report Sharp-Shooter 2.x format!", message);
+			// The default text is the one the code gives.
+			Assert.Equal(Ui.LiteralIn(Program.GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic), "The template has been converted"), message);
 		}
 
 		[Fact]

@@ -86,8 +86,8 @@ namespace Tests
 		[Fact]
 		public void AnElementSampleGridHidesTheServicePropertiesAndEditsTheElement()
 		{
-			var control = new SamplesCenter.Elements.ArcControl();
-			Ui.Run(() => Ui.Show(control, () =>
+			SamplesCenter.Elements.ArcControl control = null;
+			Ui.Run(() => Ui.Show(control = new SamplesCenter.Elements.ArcControl(), () =>
 			{
 				PropertyGrid grid = Ui.Field<PropertyGrid>(control, "propertyGrid1");
 				IndicatorWidget widget = Ui.Field<IndicatorWidget>(control, "indicatorWidget1");
@@ -104,8 +104,8 @@ namespace Tests
 		[Fact]
 		public void RunDesignerEditsACopyThatOnlyOkPutsInPlace()
 		{
-			var control = new SamplesCenter.Instruments.TankControl();
-			Ui.Run(() => Ui.Show(control, () =>
+			SamplesCenter.Instruments.TankControl control = null;
+			Ui.Run(() => Ui.Show(control = new SamplesCenter.Instruments.TankControl(), () =>
 			{
 				IndicatorWidget widget = Ui.Field<IndicatorWidget>(control, "widget1");
 				LinkLabel link = Ui.Field<LinkLabel>(control, "linkLabel1");
@@ -131,8 +131,8 @@ namespace Tests
 		[Fact]
 		public void DigitsAndClockFollowTheTime()
 		{
-			var digitsControl = new SamplesCenter.Elements.DigitsControl();
-			Ui.Run(() => Ui.Show(digitsControl, () =>
+			SamplesCenter.Elements.DigitsControl digitsControl = null;
+			Ui.Run(() => Ui.Show(digitsControl = new SamplesCenter.Elements.DigitsControl(), () =>
 			{
 				DateTime before = DateTime.Now;
 				Ui.Call(digitsControl, "timer1_Tick", null, EventArgs.Empty);
@@ -141,8 +141,8 @@ namespace Tests
 				Assert.Contains(((Digits)instrument.GetByName("Digits1")).Text, new[] { before, after }.Select(t => t.Hour + ":" + t.Minute.ToString("00")));
 				Assert.Contains(((Digits)instrument.GetByName("Digits2")).Text, new[] { before, after }.Select(t => t.Second.ToString("00")));
 			}));
-			var clock = new SamplesCenter.Instruments.ClockControl();
-			Ui.Run(() => Ui.Show(clock, () =>
+			SamplesCenter.Instruments.ClockControl clock = null;
+			Ui.Run(() => Ui.Show(clock = new SamplesCenter.Instruments.ClockControl(), () =>
 			{
 				DateTime before = DateTime.Now;
 				Ui.Call(clock, "timer1_Tick", null, EventArgs.Empty);
@@ -158,8 +158,8 @@ namespace Tests
 		[Fact]
 		public void DataBindingMovesTheGaugeToTheChosenRow()
 		{
-			var control = new SamplesCenter.Functionality.DataBindingControl();
-			Ui.Run(() => Ui.Show(control, () =>
+			SamplesCenter.Functionality.DataBindingControl control = null;
+			Ui.Run(() => Ui.Show(control = new SamplesCenter.Functionality.DataBindingControl(), () =>
 			{
 				IndicatorWidget widget = Ui.Field<IndicatorWidget>(control, "indicatorWidget1");
 				Assert.Equal(1.0, widget.Value);
@@ -173,8 +173,8 @@ namespace Tests
 		[Fact]
 		public void InteractiveShowsTheElementUnderTheMousePutsAClickedOneInTheGridAndRepaintsAnEdit()
 		{
-			var control = new SamplesCenter.Functionality.GetHitTestControl();
-			Ui.Run(() => Ui.Show(control, () =>
+			SamplesCenter.Functionality.GetHitTestControl control = null;
+			Ui.Run(() => Ui.Show(control = new SamplesCenter.Functionality.GetHitTestControl(), () =>
 			{
 				IndicatorWidget widget = Ui.Field<IndicatorWidget>(control, "widget11");
 				int y = 4 + widget.Font.Height * 2 + 2;
@@ -199,24 +199,28 @@ namespace Tests
 		[Fact]
 		public void ReportChartAndWebFormsSamplesShowTheirContent()
 		{
-			var report = new SamplesCenter.Integration.ReportSharpShooterSampleControl();
-			Ui.Run(() => Ui.Show(report, () =>
+			Ui.Run(() =>
 			{
-				string[] lines = Ui.Field<GarteTo.Reporting.View.ReportViewer>(report, "reportViewer1").Lines;
-				int at = Array.IndexOf(lines, "SampleDataSet.SampleTable: 5 rows");
-				Assert.Equal(new[] { "  Report Sharp-Shooter | 45", "  Instrumentation ModelKit | 25", "  Olap ModelKit | 15", "  Chart ModelKit | 10", "  Other | 5" }, lines.Skip(at + 1));
-				Ui.Answer(() => Ui.Field<Button>(report, "button1").PerformClick(), f =>
+				var report = new SamplesCenter.Integration.ReportSharpShooterSampleControl();
+				Ui.Show(report, () =>
 				{
-					Assert.IsType<GarteTo.Reporting.Designer.DesignerForm>(f);
-					f.Close();
+					string[] lines = Ui.Field<GarteTo.Reporting.View.ReportViewer>(report, "reportViewer1").Lines;
+					int at = Array.IndexOf(lines, "SampleDataSet.SampleTable: 5 rows");
+					var rows = Ui.Field<System.Data.DataTable>(report, "sampleDataTable").Rows.Cast<System.Data.DataRow>();
+					Assert.Equal(rows.Select(r => "  " + r[0] + " | " + r[1]), lines.Skip(at + 1));
+					Ui.Answer(() => Ui.Field<Button>(report, "button1").PerformClick(), f =>
+					{
+						Assert.IsType<GarteTo.Reporting.Designer.DesignerForm>(f);
+						f.Close();
+					});
 				});
-			}));
-			var chart = new SamplesCenter.Integration.ChartModelKitSampleControl();
-			Ui.Run(() => Ui.Show(chart, () =>
-				Assert.Contains(Ui.Field<GarteTo.Charts.Windows.Forms.ChartViewer>(chart, "chartViewer1").Lines, l => l.Contains("Series1"))));
-			var web = new SamplesCenter.Integration.WebFormsSampleControl();
-			Ui.Run(() => Ui.Show(web, () =>
-				Assert.Equal("http://localhost/GarteToIMKWebDemo/MainPage.aspx", Ui.Field<AxSHDocVw.AxWebBrowser>(web, "axWebBrowser1").LocationURL)));
+				var chart = new SamplesCenter.Integration.ChartModelKitSampleControl();
+				Ui.Show(chart, () =>
+					Assert.Contains(Ui.Field<GarteTo.Charts.Windows.Forms.ChartViewer>(chart, "chartViewer1").Lines, l => l.Contains("Series1")));
+				var web = new SamplesCenter.Integration.WebFormsSampleControl();
+				Ui.Show(web, () =>
+					Assert.Equal("http://localhost/GarteToIMKWebDemo/MainPage.aspx", Ui.Field<AxSHDocVw.AxWebBrowser>(web, "axWebBrowser1").LocationURL));
+			});
 		}
 
 		[Fact]

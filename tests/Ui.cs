@@ -159,6 +159,20 @@ namespace Tests
 			throw new MissingMethodException(name);
 		}
 
+		/// <summary>The first string the method's code loads (ldstr) that starts with the prefix.</summary>
+		public static string LiteralIn(System.Reflection.MethodBase method, string prefix)
+		{
+			byte[] il = method.GetMethodBody().GetILAsByteArray();
+			for (int i = 0; i + 4 < il.Length; i++)
+				if (il[i] == 0x72 && il[i + 4] == 0x70)
+				{
+					string s = method.Module.ResolveString(BitConverter.ToInt32(il, i + 1));
+					if (s.StartsWith(prefix))
+						return s;
+				}
+			throw new MissingMemberException(prefix);
+		}
+
 		/// <summary>Reads a private or public field of an object by name.</summary>
 		public static T Field<T>(object target, string name)
 		{

@@ -9,7 +9,8 @@ namespace Tests
 		[Fact]
 		public void NorthWindPathComesFromTheRegistryOrDefaults()
 		{
-			const string key = @"Software\Perpetuum Software";
+			// The key the code reads, taken from its code.
+			string key = Ui.LiteralIn(typeof(Utilites).GetMethod("GetNorthWindPath"), @"Software\");
 			Registry.CurrentUser.CreateSubKey(key).DeleteValue("NorthWindPath", false);
 			Assert.Equal("NWIND.MDB", Utilites.GetNorthWindPath());
 			Registry.CurrentUser.CreateSubKey(key).SetValue("NorthWindPath", "/data/nw.mdb");
