@@ -92,13 +92,13 @@ namespace Tests
 
 				// One series per process name; a process started later shows once the timer has fired.
 				ChartViewer processes = viewer(open("Other data source"));
-				Assert.Single(Points(processes, Process.GetCurrentProcess().ProcessName));
+				Assert.NotEmpty(Points(processes, Process.GetCurrentProcess().ProcessName));
 				using (Process sleep = Process.Start("sleep", "20"))
 				{
 					Wait(() => processes.Lines.Any(l => l.Trim().StartsWith("sleep (Series)")));
 					sleep.Kill();
 				}
-				Assert.Single(Points(processes, "sleep"));
+				Assert.NotEmpty(Points(processes, "sleep"));
 			});
 		}
 

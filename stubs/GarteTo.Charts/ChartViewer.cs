@@ -212,7 +212,7 @@ namespace GarteTo.Charts.Windows.Forms
 				foreach (Series part in series.SortedParts())
 					AddLines(part, indent + "  ", lines);
 			}
-			foreach (Element child in ElementsBelow(element))
+			foreach (Element child in GarteTo.Instrumentation.Windows.Forms.Widget.ElementsBelow(element))
 				AddLines(child, indent + "  ", lines);
 		}
 
@@ -233,18 +233,6 @@ namespace GarteTo.Charts.Windows.Forms
 					text += " " + key + "=" + XmlValue.Format(v);
 			}
 			return text;
-		}
-
-		static IEnumerable<Element> ElementsBelow(ModelObject model)
-		{
-			foreach (ModelObject child in model.Children)
-			{
-				if (child is Element)
-					yield return (Element)child;
-				else if (child is ModelCollection)
-					foreach (Element e in ElementsBelow(child))
-						yield return e;
-			}
 		}
 
 		protected override void OnPaint(PaintEventArgs e)

@@ -91,7 +91,8 @@ namespace GarteTo.Instrumentation.Windows.Forms
 				AddLines(child, indent + "  ", lines);
 		}
 
-		static IEnumerable<Element> ElementsBelow(ModelObject model)
+		/// <summary>The elements right below the model, looking through the collections that hold them.</summary>
+		public static IEnumerable<Element> ElementsBelow(ModelObject model)
 		{
 			foreach (ModelObject child in model.Children)
 			{
