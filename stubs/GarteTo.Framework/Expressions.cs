@@ -26,11 +26,6 @@ namespace GarteTo.Framework.Expressions
 		{
 			functions[name] = function;
 		}
-
-		public static IFunction GetFunction(string name)
-		{
-			return (IFunction)functions[name];
-		}
 	}
 
 	/// <summary>Thrown when an expression or a function can't be calculated.</summary>

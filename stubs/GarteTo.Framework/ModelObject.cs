@@ -214,12 +214,6 @@ namespace GarteTo.Framework.Serialization
 			return i;
 		}
 
-		public void AddRange(ICollection values)
-		{
-			foreach (object value in values)
-				Add(value);
-		}
-
 		void Attach(object value)
 		{
 			if (value is ModelObject)

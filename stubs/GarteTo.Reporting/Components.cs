@@ -25,22 +25,6 @@ namespace GarteTo.Reporting.Components
 				pointers.Add(new KeyValuePair<string, object>(names[i], objects[i]));
 		}
 
-		public object this[string name]
-		{
-			get
-			{
-				foreach (KeyValuePair<string, object> p in pointers)
-					if (p.Key == name)
-						return p.Value;
-				return null;
-			}
-		}
-
-		public int Count
-		{
-			get { return pointers.Count; }
-		}
-
 		public IEnumerator<KeyValuePair<string, object>> GetEnumerator()
 		{
 			return pointers.GetEnumerator();
