@@ -127,9 +127,9 @@ namespace Tests
 				nodes[4].Checked = false;
 				Assert.False(Get<Element>(viewer, "Series1").Visible);
 				Assert.Contains("Legend (Legend) hidden", Line(viewer, "Legend"));
-				// A hidden series lists none of its eleven points.
+				// A hidden series lists none of its four points, one a year.
 				Assert.Contains("Series1 (Series) hidden", Line(viewer, "Series1"));
-				Assert.Equal(shown - 11, viewer.Lines.Length);
+				Assert.Equal(shown - 4, viewer.Lines.Length);
 				nodes[2].Checked = true;
 				Assert.Equal(shown, viewer.Lines.Length);
 			});

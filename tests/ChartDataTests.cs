@@ -11,6 +11,7 @@ using GarteTo.Examples.Charts;
 using GarteTo.Examples.Charts.Features;
 using GarteTo.Framework.Expressions.Design;
 using GarteTo.Framework.Localization;
+using GarteTo.Framework.Serialization;
 using Microsoft.Win32;
 using Xunit;
 
@@ -18,7 +19,8 @@ namespace Tests
 {
 	public class ChartDataTests
 	{
-		static readonly string[] Sales = { "50", "75", "80", "110", "250", "200", "180", "70", "270", "230", "240" };
+		// One point per year of getYear(Date), with that year's summed sales.
+		static readonly string[] SalesByYear = { "(2003, 125)", "(2004, 190)", "(2005, 700)", "(2006, 740)" };
 
 		/// <summary>The point lines ("(argument, value)") painted under the series of that name.</summary>
 		static List<string> Points(ChartViewer viewer, string series)
@@ -57,9 +59,8 @@ namespace Tests
 					return ((SampleTag)node.Tag).Control;
 				};
 				Func<Control, ChartViewer> viewer = ChartSamplesTests.Find<ChartViewer>;
-				// The year arguments are expressions (getYear(Date)), which the stand-in doesn't evaluate.
 				foreach (string text in new[] { "Getting Started", "ADO data source", "Custom business object" })
-					Assert.Equal(Sales, Values(viewer(open(text)), "Series1"));
+					Assert.Equal(SalesByYear, Points(viewer(open(text)), "Series1"));
 
 				ChartViewer multi = viewer(open("Multi DataSource"));
 				Assert.Equal(54, Points(multi, "Series1").Count);
@@ -103,7 +104,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ExpressionEditorOkAddsTheBindingAndSetsTheTitle()
+		public void ExpressionEditorPlotsTheExpressionAndShowsAnErrorForAMistypedOne()
 		{
 			Ui.Run(() =>
 			{
@@ -111,22 +112,25 @@ namespace Tests
 				Ui.Show(sample, () =>
 				{
 					ChartViewer viewer = Ui.Field<ChartViewer>(sample, "chartViewer1");
-					Series series = (Series)viewer.Chart.GetByName("Series1");
-					int bindings = series.Bindings.Count;
-					Ui.Answer(() => Ui.Field<Button>(sample, "button1").PerformClick(), dialog =>
+					Func<string, Action<Form>[], string[]> edit = (text, more) =>
 					{
-						ExpressionEditorForm editor = Assert.IsType<ExpressionEditorForm>(dialog);
-						Assert.Equal("sin(X)", editor.Expression);
-						editor.Expression = "cos(X) * 2";
-						editor.DialogResult = DialogResult.OK;
-					});
-					// The binding the control added before is replaced by the new one.
-					Assert.Equal(bindings, series.Bindings.Count);
-					SeriesBinding last = (SeriesBinding)series.Bindings[bindings - 1];
-					Assert.Equal("cos(X) * 2", last.PropertyName);
-					Assert.Equal("Value", last.SeriesValueName);
+						Ui.Answer(() => Ui.Field<Button>(sample, "button1").PerformClick(), new Action<Form>[] { dialog =>
+						{
+							ExpressionEditorForm editor = Assert.IsType<ExpressionEditorForm>(dialog);
+							editor.Expression = text;
+							editor.DialogResult = DialogResult.OK;
+						} }.Concat(more).ToArray());
+						return Values(viewer, "Series1").ToArray();
+					};
+					// The sample's sequence: 36 angles from -180 to 170 degrees, in radians.
+					Func<Func<double, double>, string[]> expected = f => Enumerable.Range(0, 36)
+						.Select(i => XmlValue.Format(f((i * 10 - 180) / 180d * Math.PI))).ToArray();
+					Assert.Equal(expected(x => Math.Cos(x) * 2), edit("cos(X) * 2", new Action<Form>[0]));
 					Assert.Equal("cos(X) * 2", ((Title)viewer.Chart.GetByName("Title1")).Text);
-					Assert.Equal(36, Points(viewer, "Series1").Count);
+					string caption = null;
+					edit("sin(", new Action<Form>[] { box => { caption = box.Text; box.Close(); } });
+					Assert.Equal("Expression error", caption);
+					Assert.Equal(expected(x => Math.Tan(x) + 2), edit("tan(X) + 2", new Action<Form>[0]));
 				});
 			});
 		}

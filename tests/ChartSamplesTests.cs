@@ -56,8 +56,8 @@ namespace Tests
 				Assert.Equal("GettingStartedControl", sample.GetType().Name);
 				Assert.Equal(((SampleTag)tree.Nodes[0].Tag).Description, Ui.Field<Label>(form, "descriptionLabel").Text);
 				Assert.True(Ui.Field<Button>(form, "runDesignerButton").Enabled);
-				// The sample's OnLoad filled its chart: eleven sales rows.
-				Assert.Equal(11, Find<ChartViewer>(sample).Lines.Count(l => l.TrimStart().StartsWith("(")));
+				// The sample's OnLoad filled its chart: its eleven sales rows summed into four years.
+				Assert.Equal(4, Find<ChartViewer>(sample).Lines.Count(l => l.TrimStart().StartsWith("(")));
 			});
 		}
 

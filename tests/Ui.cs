@@ -106,32 +106,33 @@ namespace Tests
 		}
 
 		/// <summary>
-		/// Runs code that opens a modal dialog; when the dialog is up, hands it to the answer (which
-		/// closes it, for example by setting DialogResult).
+		/// Runs code that opens modal dialogs; as each one comes up, hands it to the next answer (which
+		/// closes it, for example by setting DialogResult). A modal dialog beyond the answers is closed and fails.
 		/// </summary>
-		public static void Answer(Action open, Action<Form> answer)
+		public static void Answer(Action open, params Action<Form>[] answers)
 		{
 			var before = new System.Collections.Generic.List<Form>();
 			foreach (Form f in Application.OpenForms)
 				before.Add(f);
 			Exception inner = null;
-			bool answered = false;
+			int answered = 0;
 			using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
 			{
 				timer.Tick += delegate
 				{
 					foreach (Form f in Application.OpenForms)
-						if (!before.Contains(f) && f.Visible && !answered)
+						if (!before.Contains(f) && f.Visible && (answered < answers.Length || f.Modal))
 						{
-							answered = true;
-							timer.Stop();
+							before.Add(f);
 							try
 							{
-								answer(f);
+								if (answered == answers.Length)
+									throw new Exception("Unexpected dialog: " + f.Text);
+								answers[answered++](f);
 							}
 							catch (Exception e)
 							{
-								inner = e;
+								inner = inner ?? e;
 								f.Close();
 							}
 							return;
@@ -140,7 +141,7 @@ namespace Tests
 				timer.Start();
 				open();
 			}
-			if (!answered)
+			if (answered < answers.Length)
 				throw new Exception("No dialog opened");
 			if (inner != null)
 				throw new Exception(inner.Message, inner);

@@ -11,6 +11,7 @@ using System.Globalization;
 using System.Linq;
 using GarteTo.Charts.Windows.Forms;
 using GarteTo.Framework.Serialization;
+using GarteTo.Framework.Expressions.Parser;
 using GarteTo.Instrumentation.Model;
 
 namespace GarteTo.Charts
@@ -175,7 +176,7 @@ namespace GarteTo.Charts
 		/// <summary>
 		/// One value per item of the source (DataTable/DataView rows, else the items; with a
 		/// DataMember, the child rows or list that each item holds under that name), each field
-		/// of the value taken from the item's field that its binding names. Items with an equal
+		/// of the value the result of its binding's expression over the item's fields. Items with an equal
 		/// Argument are aggregated: their numeric Values are summed into one point. With a
 		/// SeriesSplitter, the values go to one series per distinct value of that field instead.
 		/// </summary>
@@ -292,7 +293,7 @@ namespace GarteTo.Charts
 			SeriesValue value = new SeriesValue();
 			foreach (SeriesBinding binding in Bindings)
 			{
-				object field = Field(item, binding.PropertyName);
+				object field = ExpressionParser.Evaluate(binding.PropertyName, name => Field(item, name));
 				if (field != null)
 					value[binding.SeriesValueName] = field;
 			}

@@ -3,7 +3,6 @@
 namespace GarteTo.Framework.Text { internal class Placeholder { } }
 namespace GarteTo.Framework.Licensing { internal class Placeholder { } }
 namespace GarteTo.Framework.Specialized { internal class Placeholder { } }
-namespace GarteTo.Framework.Expressions.Parser { internal class Placeholder { } }
 namespace GarteTo.Framework.UI { internal class Placeholder { } }
 namespace GarteTo.Framework.ComponentModel { internal class Placeholder { } }
 namespace GarteTo.Framework.Localizing { internal class Placeholder { } }

@@ -1,10 +1,14 @@
 // Stand-in for the GarteTo component library (the real one can't be had): the instrument
-// controls. They paint a frame and, line by line, each element's name and values as text.
+// controls. They paint a frame and, line by line, each element's name and values as text. On load
+// and on each change they set the properties whose expression binding calls a registered function.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using GarteTo.Framework.Drawing;
+using GarteTo.Framework.Expressions;
+using GarteTo.Framework.Expressions.Parser;
 using GarteTo.Framework.Serialization;
 using GarteTo.Instrumentation.Model;
 
@@ -15,6 +19,7 @@ namespace GarteTo.Instrumentation.Windows.Forms
 		Instrument instrument;
 		string instrumentationStream;
 		readonly List<Element> painted = new List<Element>();
+		bool evaluating;
 
 		public Widget()
 		{
@@ -48,9 +53,60 @@ namespace GarteTo.Instrumentation.Windows.Forms
 				instrument = value;
 				if (instrument != null)
 					instrument.Changed += InstrumentChanged;
+				EvaluateBindings();
 				OnInstrumentChanged();
 				Invalidate();
 			}
+		}
+
+		/// <summary>
+		/// Sets each property whose expression binding calls a registered function to the result; names
+		/// are elements of the instrument and their properties. Other bindings, and those that can't be
+		/// calculated here (layout math such as a()), keep the stored value.
+		/// </summary>
+		void EvaluateBindings()
+		{
+			if (instrument == null || evaluating)
+				return;
+			evaluating = true;
+			try
+			{
+				EvaluateBindings(instrument);
+			}
+			finally
+			{
+				evaluating = false;
+			}
+		}
+
+		void EvaluateBindings(Element element)
+		{
+			foreach (ModelObject binding in element["Expressions"] as ModelCollection ?? new ModelCollection())
+			{
+				string expression = XmlValue.Format(binding["Expression"]);
+				if (BuiltInFunctions.IsCalledIn(expression))
+					try
+					{
+						element[XmlValue.Format(binding["PropertyName"])] = ExpressionParser.Evaluate(expression, Resolve);
+					}
+					catch (CalculateException)
+					{
+					}
+			}
+			foreach (Element child in ElementsBelow(element))
+				EvaluateBindings(child);
+		}
+
+		object Resolve(string name)
+		{
+			string[] path = name.Split('.');
+			object value = instrument.GetByName(path[0]);
+			for (int i = 1; i < path.Length && value != null; i++)
+			{
+				PropertyDescriptor property = TypeDescriptor.GetProperties(value).Find(path[i], false);
+				value = property == null ? null : property.GetValue(value);
+			}
+			return value;
 		}
 
 		protected virtual void OnInstrumentChanged()
@@ -59,6 +115,7 @@ namespace GarteTo.Instrumentation.Windows.Forms
 
 		void InstrumentChanged(object sender, EventArgs e)
 		{
+			EvaluateBindings();
 			Invalidate();
 		}
 
@@ -84,6 +141,8 @@ namespace GarteTo.Instrumentation.Windows.Forms
 				object v = element[key];
 				if (key != "Name" && key != "Visible" && !(v is ModelObject))
 					text += " " + key + "=" + XmlValue.Format(v);
+				else if (v is SolidFill)
+					text += " " + key + "=" + XmlValue.Format(((SolidFill)v).Color);
 			}
 			lines.Add(text);
 			painted.Add(element);

@@ -1,22 +1,22 @@
 // Stand-in for the GarteTo component library (the real one can't be had): the cube. It keeps the
 // data source handed in and the layout, and computes a plain pivot of it: for each fact whose
-// expression is a plain column/property path of the rows, one total per value of the first Y
-// (and X) dimension field that is such a path, and a grand total, with the fact's aggregate.
-// Other expressions are not evaluated: those fields are shown by name, without values.
+// expression the rows resolve (its names are columns/property paths of every row), one total per
+// value of the first Y (and X) dimension field whose expression they resolve, and a grand total,
+// with the fact's aggregate. Other fields are shown by name, without values.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
-using System.Text.RegularExpressions;
+using GarteTo.Framework.Expressions;
+using GarteTo.Framework.Expressions.Parser;
 using GarteTo.Framework.Serialization;
 
 namespace GarteTo.Olap
 {
 	public partial class DataCube : Component
 	{
-		static readonly Regex PlainPath = new Regex(@"^\s*[A-Za-z_]\w*(\.[A-Za-z_]\w*)*\s*$");
 		DataCubeSettings settings = new DataCubeSettings();
 		object dataSource;
 		string[] jointFields;
@@ -148,13 +148,12 @@ namespace GarteTo.Olap
 		{
 			if (field == null)
 				return;
-			string[] path = Path(field.Expression);
 			Dictionary<object, List<Row>> groups = new Dictionary<object, List<Row>>();
 			List<object> values = new List<object>();
 			foreach (Row row in rows)
 			{
 				bool found;
-				object value = row.Read(path, out found) ?? DBNull.Value;
+				object value = row.Evaluate(field.Expression, out found) ?? DBNull.Value;
 				if (!groups.ContainsKey(value))
 				{
 					groups[value] = new List<Row>();
@@ -177,11 +176,10 @@ namespace GarteTo.Olap
 			foreach (Field fact in facts)
 			{
 				IAggregateFunction function = fact.Aggregate.CreateFuntion();
-				string[] path = Path(fact.Expression);
 				foreach (Row row in rows)
 				{
 					bool found;
-					object value = row.Read(path, out found);
+					object value = row.Evaluate(fact.Expression, out found);
 					if (value is IConvertible && !(value is DateTime) && !(value is bool))
 					{
 						try
@@ -219,25 +217,26 @@ namespace GarteTo.Olap
 			return null;
 		}
 
-		/// <summary>Whether the field's expression is a plain path that every row has.</summary>
+		/// <summary>Whether the field's expression can be calculated and every row has each name it reads.</summary>
 		static bool Resolves(Field field, List<Row> rows)
 		{
-			string[] path = Path(field.Expression);
-			if (path == null || rows.Count == 0)
+			if (rows.Count == 0)
 				return false;
 			foreach (Row row in rows)
 			{
 				bool found;
-				row.Read(path, out found);
+				try
+				{
+					row.Evaluate(field.Expression, out found);
+				}
+				catch (CalculateException)
+				{
+					return false;
+				}
 				if (!found)
 					return false;
 			}
 			return true;
-		}
-
-		static string[] Path(string expression)
-		{
-			return PlainPath.IsMatch(expression) ? expression.Trim().Split('.') : null;
 		}
 
 		/// <summary>The data source's rows, each joined with the items of its JointFields collections.</summary>
@@ -306,6 +305,21 @@ namespace GarteTo.Olap
 				Dictionary<string, object> all = new Dictionary<string, object>(joined);
 				all[name] = child;
 				return new Row(item, all);
+			}
+
+			/// <summary>The expression's value over the row; found is false when a name in it names nothing.</summary>
+			public object Evaluate(string expression, out bool found)
+			{
+				bool all = true;
+				object value = ExpressionParser.Evaluate(expression, name =>
+				{
+					bool step;
+					object read = Read(name.Split('.'), out step);
+					all &= step;
+					return read;
+				});
+				found = all;
+				return value;
 			}
 
 			/// <summary>The value at the path (null for DBNull); found is false when a step names nothing.</summary>

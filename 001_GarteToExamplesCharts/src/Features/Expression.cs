@@ -257,12 +257,11 @@ namespace GarteTo.Examples.Charts.Features
 			try
 			{
 				series.Bindings.Add(binding);
+				// Remembered once added, so a binding that fails in Reload is removed on the next update.
+				seriesBinding = binding;
 				Title title = chartViewer1.Chart.GetByName("Title1") as Title;
 				title.Text = expressionTextBox.Text;
 				chartViewer1.Reload();
-				// The binding is remembered only after Reload succeeds; if Add or Reload throws,
-				// the failed binding is neither tracked nor removed on the next update.
-				seriesBinding = binding;
 			}
 			catch (Exception ex)
 			{
