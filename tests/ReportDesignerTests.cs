@@ -86,22 +86,52 @@ namespace Tests
 		}
 
 		[Fact]
-		public void FilePathResolverListsAndReadsTemplates()
+		public void OpensAReadOnlyTemplate()
 		{
-			var resolver = (GarteTo.Reporting.Rendering.IResolveSubReport)Activator.CreateInstance(Program.Assembly.GetType("ReportDesigner.FilePathResolver"));
-			string exeFolder = Path.GetDirectoryName(Application.ExecutablePath);
+			string path = WriteTemplate(TempFolder(), "readonly.rst", true);
+			File.SetAttributes(path, FileAttributes.ReadOnly);
+			// Root writes read-only files anyway; a reader sharing the file for reading only keeps any writer out.
+			using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+				Start(new[] { path }, form => Assert.Equal("doc1", form.Designer.Document.Name));
+		}
+
+		[Fact]
+		public void ListsTheSubReportsBesideTheProgramAndShowsTheChosenOne()
+		{
 			string name = "sub" + Guid.NewGuid().ToString("N");
-			string path = WriteTemplate(exeFolder, name + ".rst", true);
+			string folder = Path.GetDirectoryName(Application.ExecutablePath);
+			string[] paths = { WriteTemplate(folder, name + "a.rst", true), WriteTemplate(folder, name + "b.rst", true) };
+			string[] shown = null;
+			string message = null;
 			try
 			{
-				Assert.Contains(name, resolver.GetAvailableTemplateNames().Cast<string>());
-				Assert.Equal("doc1", resolver.GetSubReportTemplate(path).Name);
-				Assert.Null(resolver.GetSubReportTemplate(path + ".missing"));
+				Start(new string[0], form =>
+				{
+					ToolStripDropDownButton menu = form.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single();
+					menu.ShowDropDown();
+					ToolStripItem[] items = menu.DropDownItems.Cast<ToolStripItem>().Where(i => i.Text.StartsWith(name)).OrderBy(i => i.Text).ToArray();
+					Assert.Equal(new[] { name + "a", name + "b" }, items.Select(i => i.Text));
+					Ui.Answer(() => items[0].PerformClick(), dialog =>
+					{
+						shown = ChartSamplesTests.All(dialog.Controls.OfType<TreeView>().Single().Nodes).Select(n => n.Text).ToArray();
+						dialog.Close();
+					});
+					// The file goes after the menu listed it: choosing its name finds no template.
+					File.Delete(paths[1]);
+					Ui.Answer(() => items[1].PerformClick(), box =>
+					{
+						message = Ui.Field<string>(box, "msgbox_text");
+						box.Close();
+					});
+				});
 			}
 			finally
 			{
-				File.Delete(path);
+				foreach (string path in paths)
+					File.Delete(path);
 			}
+			Assert.Contains("textBox1 (TextBox)", shown);
+			Assert.Contains(name + "b", message);
 		}
 	}
 }

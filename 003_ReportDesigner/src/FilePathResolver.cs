@@ -13,8 +13,9 @@ namespace ReportDesigner
 		/// <returns>Report template</returns>
 		public GarteTo.Reporting.DOM.Document GetSubReportTemplate(string name)
 		{
-			// The name is used directly as a file path, so a relative name resolves against the
-			// process working directory, not the executable folder.
+			// The name is one GetAvailableTemplateNames offers: a *.rst file beside the executable,
+			// named without its extension.
+			name = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), name + ".rst");
 			if (System.IO.File.Exists(name))
 			{
 				return (GarteTo.Reporting.DOM.Document)GarteTo.Framework.Serialization.XSerializationManager.Read(name);

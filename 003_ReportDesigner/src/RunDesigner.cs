@@ -45,7 +45,7 @@ namespace ReportDesigner
 			GarteTo.Reporting.DOM.Document document = null;
 			if (filePath.Length > 0 && File.Exists(filePath))
 			{
-				using (System.IO.FileStream fis = new FileStream(filePath, System.IO.FileMode.Open))
+				using (System.IO.FileStream fis = new FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 				{
 					Stream stream = fis;
 					// The reader only locates the root element to read its version attribute; a

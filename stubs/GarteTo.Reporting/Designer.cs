@@ -1,5 +1,6 @@
 // Stand-in for the GarteTo component library (the real one can't be had): the report designer,
-// a tree of the template's elements with a PropertyGrid, and the template converter.
+// a tree of the template's elements with a PropertyGrid, a menu of the sub-report templates its
+// resolver offers, and the template converter.
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -52,6 +53,25 @@ namespace GarteTo.Reporting.Designer
 			return node;
 		}
 
+		/// <summary>Shows the element tree of the template the resolver gives for the name, or says there is none.</summary>
+		internal void ShowSubReport(string name)
+		{
+			DOM.Document template = SubReportsResolver.GetSubReportTemplate(name);
+			if (template == null)
+			{
+				MessageBox.Show("No sub-report template named \"" + name + "\" was found.", "Sub-reports");
+				return;
+			}
+			using (Form form = new Form { Text = "Sub-report " + name, ClientSize = new System.Drawing.Size(400, 500) })
+			{
+				TreeView view = new TreeView { Dock = DockStyle.Fill };
+				view.Nodes.Add(Node(template));
+				view.ExpandAll();
+				form.Controls.Add(view);
+				form.ShowDialog(this);
+			}
+		}
+
 		/// <summary>Writes the document back to its file.</summary>
 		public void Save()
 		{
@@ -70,6 +90,16 @@ namespace GarteTo.Reporting.Designer
 			ClientSize = new System.Drawing.Size(900, 600);
 			ToolStrip toolStrip = new ToolStrip();
 			toolStrip.Items.Add("Save", null, delegate { designer.Save(); });
+			// The sub-report menu lists the names the resolver offers each time it opens.
+			ToolStripDropDownButton subReports = new ToolStripDropDownButton("Sub-reports");
+			subReports.DropDownOpening += delegate
+			{
+				subReports.DropDownItems.Clear();
+				if (designer.SubReportsResolver != null)
+					foreach (string name in designer.SubReportsResolver.GetAvailableTemplateNames())
+						subReports.DropDownItems.Add(name, null, delegate(object s, EventArgs e) { designer.ShowSubReport(((ToolStripItem)s).Text); });
+			};
+			toolStrip.Items.Add(subReports);
 			Controls.Add(designer);
 			Controls.Add(toolStrip);
 			designer.DocumentAttached += delegate { Text = "Report designer" + (designer.FileName == null ? "" : " - " + designer.FileName); };
