@@ -12,16 +12,16 @@ namespace Tests
 	{
 		static readonly string Exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "InstallToVS.exe");
 
-		// A winroot whose machine.config names GarteTo.Olap and GarteTo.Charts at 1.0.0.0, and an
-		// app folder whose Bin holds a loadable GarteTo.Olap.dll only.
-		static string Setup(out string config)
+		// A winroot whose machine.config names GarteTo.Olap and GarteTo.Charts at 1.0.0.0 (with the extra
+		// entries between them), and an app folder whose Bin holds a loadable GarteTo.Olap.dll only.
+		static string Setup(out string config, string extra = "")
 		{
 			string root = Path.Combine(Path.GetTempPath(), "itvs" + Guid.NewGuid().ToString("N"));
 			string dir = Path.Combine(root, "win/Microsoft.NET/Framework/v" + Environment.Version.ToString(3) + "/CONFIG");
 			Directory.CreateDirectory(dir);
 			config = Path.Combine(dir, "machine.config");
 			File.WriteAllText(config, "<configuration><system.web><compilation><assemblies>" +
-				"<add assembly=\"GarteTo.Olap, Version=1.0.0.0, Culture=neutral\" />" +
+				"<add assembly=\"GarteTo.Olap, Version=1.0.0.0, Culture=neutral\" />" + extra +
 				"<add assembly=\"GarteTo.Charts, Version=1.0.0.0\" /></assemblies></compilation></system.web></configuration>");
 			string bin = Path.Combine(root, "app/Bin");
 			Directory.CreateDirectory(bin);
@@ -78,6 +78,17 @@ namespace Tests
 				Assert.Equal(0, Run(mode[0], Path.Combine(root, "app"), mode[1], Path.Combine(root, "win")));
 				Assert.Equal(new[] { "GarteTo.Charts, Version=1.0.0.0" }, Entries(config));
 			}
+		}
+
+		[Fact]
+		public void InstallLeavesOneEntryOfAnAssemblyListedTwiceAndRemoveNone()
+		{
+			string config;
+			string root = Setup(out config, "<add assembly=\"GarteTo.Olap, Version=0.9.0.0\" />");
+			Assert.Equal(0, Run("i", Path.Combine(root, "app"), "x", Path.Combine(root, "win")));
+			Assert.Equal(new[] { "GarteTo.Charts, Version=1.0.0.0", "GarteTo.Olap, Version=2.5.0.0, Culture=neutral, PublicKeyToken=null" }, Entries(config));
+			Assert.Equal(0, Run("r", Path.Combine(root, "app"), "x", Path.Combine(root, "win")));
+			Assert.Equal(new[] { "GarteTo.Charts, Version=1.0.0.0" }, Entries(config));
 		}
 
 		[Fact]

@@ -5,6 +5,7 @@ using System.Xml;
 using System.Reflection;
 using System.Collections;
 using System.IO;
+using System.Linq;
 
 namespace InstallToVS
 {
@@ -345,7 +346,7 @@ namespace InstallToVS
 
 		static void AddAssembly(XmlElement node, string assemblyName, bool remove)
 		{
-			foreach (XmlNode el in node.ChildNodes)
+			foreach (XmlNode el in node.ChildNodes.Cast<XmlNode>().ToArray())
 			{
 				try
 				{
