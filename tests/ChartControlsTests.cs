@@ -67,11 +67,11 @@ namespace Tests
 			Sample<PieViewTypes>((sample, viewer) =>
 			{
 				Assert.Equal(Enum.GetValues(typeof(PieSeriesPlacingType)).Cast<object>(), Ui.Field<ComboBox>(sample, "viewTypes").Items.Cast<object>());
-				Select(sample, "viewTypes", PieSeriesPlacingType.Separate);
+				// Loading selects Nested, which the combo box puts on both pies.
 				foreach (string name in new[] { "Series1", "Series2" })
 				{
-					Assert.Equal(PieSeriesPlacingType.Separate, ((PieSeriesView)Get<Series>(viewer, name).View).PlacingType);
-					Assert.Contains("PlacingType=Separate", Line(viewer, name));
+					Assert.Equal(PieSeriesPlacingType.Nested, ((PieSeriesView)Get<Series>(viewer, name).View).PlacingType);
+					Assert.Contains("PlacingType=Nested", Line(viewer, name));
 				}
 			});
 		}
@@ -159,20 +159,20 @@ namespace Tests
 		}
 
 		[Fact]
-		public void LegendControlsSetDockingStyleValuesAndColumns()
+		public void LegendControlsSetDockingValuesAndColumns()
 		{
 			Sample<LegendSample>((sample, viewer) =>
 			{
 				ChartLegend legend = Get<ChartLegend>(viewer, "Legend1");
 				Assert.Equal(DockingType.Left, legend.DockingType);
 				Select(sample, "dockingTypeComboBox", DockingType.Bottom);
-				Select(sample, "dockingStyleComboBox", DockingStyle.Inside);
+				Assert.Equal(Enum.GetValues(typeof(DockingStyle)).Cast<object>(), Ui.Field<ComboBox>(sample, "dockingStyleComboBox").Items.Cast<object>());
 				Ui.Field<NumericUpDown>(sample, "columnsCountNumericUpDown").Value = 3;
 				Ui.Field<CheckBox>(sample, "showValuesCheckBox").Checked = false;
 				Assert.Equal(DockingType.Bottom, legend.DockingType);
-				Assert.Equal(DockingStyle.Inside, legend.DockingStyle);
+				Assert.Equal(DockingStyle.Outside, legend.DockingStyle);
 				Assert.Equal(3, legend.ColumnsCount);
-				Assert.Contains("DockingStyle=Inside BadgeIndent=0 DockingType=Bottom ColumnsCount=3", Line(viewer, "Legend1"));
+				Assert.Contains("DockingStyle=Outside BadgeIndent=0 DockingType=Bottom ColumnsCount=3", Line(viewer, "Legend1"));
 				Assert.Equal(DisplayingInLegendType.Name, Get<Series>(viewer, "Series2").DisplayingInLegendType);
 				Assert.Contains("DisplayingInLegendType=Name", Line(viewer, "Series1"));
 			});

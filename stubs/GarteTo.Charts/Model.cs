@@ -17,8 +17,7 @@ namespace GarteTo.Charts
 {
 	public enum PieSeriesPlacingType
 	{
-		Nested,
-		Separate
+		Nested
 	}
 
 	public enum ViewType
@@ -47,8 +46,7 @@ namespace GarteTo.Charts
 
 	public enum DockingStyle
 	{
-		Outside,
-		Inside
+		Outside
 	}
 
 	public enum DisplayingInLegendType

@@ -3,7 +3,6 @@
 // workbook, a one-page PDF of text lines written by hand, a paged printout of the painted cells.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Globalization;
@@ -137,15 +136,14 @@ namespace GarteTo.Olap
 		/// <summary>Writes the table as a one-page PDF: one line of text per row, in Courier (rows beyond the page are left out).</summary>
 		public void ExportToPdf(string fileName, PdfExportSettings settings)
 		{
-			settings = settings ?? new PdfExportSettings();
 			IList<CellInfo[]> rows = PivotTable.Rows;
 			int[] widths = new int[TableLayout.Columns(rows)];
 			foreach (CellInfo[] row in rows)
 				if (row.Length == widths.Length)
 					for (int i = 0; i < row.Length; i++)
 						widths[i] = Math.Max(widths[i], row[i].Text.Length);
-			float size = settings.FontSize > 0 ? settings.FontSize : 9, leading = size * 1.2f, margin = 36;
-			int width = settings.Landscape ? 842 : 595, height = settings.Landscape ? 595 : 842;
+			float size = 9, leading = size * 1.2f, margin = 36;
+			int width = 595, height = 842;
 			StringBuilder content = new StringBuilder();
 			content.AppendFormat(CultureInfo.InvariantCulture, "BT /F1 {0} Tf {1} TL {2} {3} Td\n", size, leading, margin, height - margin - size);
 			int lines = (int)((height - 2 * margin) / leading);
@@ -193,21 +191,9 @@ namespace GarteTo.Olap
 
 namespace GarteTo.Olap.Export.Pdf
 {
-	/// <summary>The page of DataCube.ExportToPdf.</summary>
+	/// <summary>The settings DataCube.ExportToPdf takes (its page is A4 portrait, its text 9 pt).</summary>
 	public class PdfExportSettings : ModelObject
 	{
-		public bool Landscape
-		{
-			get { return Get("Landscape", false); }
-			set { Set("Landscape", value); }
-		}
-
-		[DefaultValue(9f)]
-		public float FontSize
-		{
-			get { return Get("FontSize", 9f); }
-			set { Set("FontSize", value); }
-		}
 	}
 
 	/// <summary>The PDF export settings in a PropertyGrid, with OK and Cancel.</summary>
@@ -221,14 +207,13 @@ namespace GarteTo.Olap.Export.Pdf
 			ClientSize = new Size(360, 240);
 			Controls.Add(grid);
 			Controls.Add(GarteTo.Framework.Windows.Forms.DialogButtons.Create(this));
-			ExportSettings = new PdfExportSettings();
+			grid.SelectedObject = new PdfExportSettings();
 		}
 
-		/// <summary>The settings as edited (a copy of those set).</summary>
+		/// <summary>The settings as edited.</summary>
 		public PdfExportSettings ExportSettings
 		{
 			get { return (PdfExportSettings)grid.SelectedObject; }
-			set { grid.SelectedObject = XSerializationManager.Clone(value ?? new PdfExportSettings()); }
 		}
 	}
 }
