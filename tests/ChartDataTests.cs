@@ -21,7 +21,7 @@ namespace Tests
 		static readonly string[] Sales = { "50", "75", "80", "110", "250", "200", "180", "70", "270", "230", "240" };
 
 		/// <summary>The point lines ("(argument, value)") painted under the series of that name.</summary>
-		static List<string> Points(ChartViewer viewer, string series)
+		internal static List<string> Points(ChartViewer viewer, string series)
 		{
 			List<string> lines = viewer.Lines.Select(l => l.Trim()).ToList();
 			int i = lines.FindIndex(l => l.StartsWith(series + " ("));
@@ -29,7 +29,7 @@ namespace Tests
 			return lines.Skip(i + 1).TakeWhile(l => l.StartsWith("(")).ToList();
 		}
 
-		static List<string> Values(ChartViewer viewer, string series)
+		internal static List<string> Values(ChartViewer viewer, string series)
 		{
 			return Points(viewer, series).Select(p => p.Substring(p.IndexOf(", ") + 2).TrimEnd(')')).ToList();
 		}

@@ -89,7 +89,7 @@ namespace GarteTo.Charts
 			return new[] { typeof(ChartArea), typeof(Series), typeof(Axis), typeof(GridLines), typeof(Legend), typeof(Title), typeof(ValueLabels) };
 		}
 
-		/// <summary>Fills every series from the data source its DataSource names, where there is one.</summary>
+		/// <summary>Fills every series from the data source its DataSource names, where there is one (the last added of that name).</summary>
 		public void ResetDataSources()
 		{
 			foreach (Series series in FindAll<Series>(this))
@@ -98,10 +98,7 @@ namespace GarteTo.Charts
 				if (DataSources != null)
 					foreach (ChartDataSource s in DataSources)
 						if (s.DataSourceName == series.DataSource && s.DataSource != null)
-						{
 							source = s;
-							break;
-						}
 				if (source != null)
 					series.Bind(source.DataSource);
 			}

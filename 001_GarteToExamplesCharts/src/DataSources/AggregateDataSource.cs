@@ -18,12 +18,14 @@ namespace GarteTo.Examples.Charts.DataSources
 
 		public AggregateDataSource()
 		{
-			// The series in DataSourceUserControl's chart reads "Argument" and "Value".
+			// The series in DataSourceUserControl's chart reads "Argument" and "Value" and is split
+			// by "Splitter": one name for every row keeps the sums in one series.
 			table = new DataTable("Table");
 			table.Columns.Add("Argument", typeof(string));
 			table.Columns.Add("Value", typeof(int));
 			table.Columns.Add("Worker", typeof(string));
 			table.Columns.Add("Date", typeof(DateTime));
+			table.Columns.Add("Splitter", typeof(string), "'Hours spent'");
 		}
 
 		private IList GetWorkers()

@@ -129,8 +129,8 @@ namespace GarteTo.Examples.Charts.Features
                 "awing.SolidFill\" id=\"21\" Color=\"128, 255, 128\" /></Item></Elements><Values type=\"Perpe" +
                 "tuumSoft.Charts.SeriesValueCollection\" id=\"22\" /><Bindings type=\"GarteTo.Charts." +
                 "SeriesBindingCollection\" id=\"23\"><Item type=\"GarteTo.Charts.SeriesBinding\" id=\"2" +
-                "4\" PropertyName=\"Sales\" SeriesValueName=\"Value\" /><Item type=\"GarteTo.Charts.Ser" +
-                "iesBinding\" id=\"25\" PropertyName=\"getYear(Date)\" SeriesValueName=\"Argument\" /></Bindi" +
+                "4\" PropertyName=\"Y\" SeriesValueName=\"Value\" /><Item type=\"GarteTo.Charts.Ser" +
+                "iesBinding\" id=\"25\" PropertyName=\"X\" SeriesValueName=\"Argument\" /></Bindi" +
                 "ngs><Palette type=\"GarteTo.Charts.PaletteContrast\" id=\"26\" /></Item><Item type=\"" +
                 "GarteTo.Charts.Axis\" id=\"27\" IsDiscrete=\"true\" Name=\"AxisX\"><Elements type=\"Per" +
                 "petuumSoft.Instrumentation.Model.ElementCollection\" id=\"28\"><Item type=\"GarteTo.I" +
