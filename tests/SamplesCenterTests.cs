@@ -232,5 +232,85 @@ namespace Tests
 				f.Close();
 			}));
 		}
+
+		[Fact]
+		public void ClockAfterTheDesignersOkMovesTheHandsOfTheNewInstrument()
+		{
+			SamplesCenter.Instruments.ClockControl clock = null;
+			Ui.Run(() => Ui.Show(clock = new SamplesCenter.Instruments.ClockControl(), () =>
+			{
+				LinkLabel link = Ui.Field<LinkLabel>(clock, "linkLabel2");
+				Instrument edited = null;
+				Ui.Answer(() => Ui.Call(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])), f =>
+				{
+					edited = ((DesignerForm)f).Instrument;
+					f.DialogResult = DialogResult.OK;
+				});
+				Assert.Same(edited, Ui.Field<Widget>(clock, "widget2").Instrument);
+				Slider minute = (Slider)edited.GetByName("Slider2"), second = (Slider)edited.GetByName("Slider3");
+				minute.Value = second.Value = -1;
+				DateTime before = DateTime.Now;
+				Ui.Call(clock, "timer1_Tick", null, EventArgs.Empty);
+				DateTime after = DateTime.Now;
+				Assert.Contains(minute.Value, new double[] { before.Minute, after.Minute });
+				Assert.Contains(second.Value, new double[] { before.Second, after.Second });
+			}));
+		}
+
+		[Fact]
+		public void WindowsFormsTrackBarBoxAndWidgetFollowOneAnother()
+		{
+			SamplesCenter.Integration.WindowsFormsSampleControl control = null;
+			Ui.Run(() => Ui.Show(control = new SamplesCenter.Integration.WindowsFormsSampleControl(), () =>
+			{
+				TrackBar track = Ui.Field<TrackBar>(control, "trackBar1");
+				NumericUpDown box = Ui.Field<NumericUpDown>(control, "numericUpDown1");
+				IndicatorWidget widget = Ui.Field<IndicatorWidget>(control, "indicatorWidget1");
+				Action<double> all = value =>
+				{
+					Assert.Equal(new[] { value, value, value, Math.Round(value) }, new[] { widget.Value, ((Slider)widget.Instrument.GetByName("Slider1")).Value, (double)box.Value, track.Value });
+					Assert.Equal(string.Format("Value: {0:F1}", value), Ui.Field<Label>(control, "valueLabel").Text);
+				};
+				track.Value = 70;
+				Ui.Call(track, "OnScroll", EventArgs.Empty);
+				all(70);
+				box.Value = 42.5m;
+				all(42.5);
+				widget.Value = 12;
+				all(12);
+			}));
+		}
+
+		[Fact]
+		public void PictureElementsHoldImagesAndPictureSetsTheOneTheirIndexPicks()
+		{
+			Ui.Run(() =>
+			{
+				foreach (Control sample in new Control[] { new SamplesCenter.Elements.PictureControl(), new SamplesCenter.Elements.PictureSetControl(), new SamplesCenter.Instruments.DialControl() })
+					using (sample)
+						foreach (Widget widget in sample.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Select(f => f.GetValue(sample)).OfType<Widget>())
+							foreach (Element element in Below(widget.Instrument))
+							{
+								if (element.TypeName == "Picture")
+									Assert.NotNull(Decode(element["Image"]));
+								if (element.TypeName == "PictureSet")
+								{
+									System.Collections.IList images = (System.Collections.IList)element["Images"];
+									Assert.True(images.Count >= 3 && images.Count > Convert.ToInt32(element["ImageIndex"]), element.Name);
+									Assert.All(images.Cast<object>(), i => Assert.NotNull(Decode(i)));
+								}
+							}
+			});
+		}
+
+		static IEnumerable<Element> Below(ModelObject model)
+		{
+			return Widget.ElementsBelow(model).SelectMany(e => new[] { e }.Concat(Below(e)));
+		}
+
+		static System.Drawing.Image Decode(object base64)
+		{
+			return System.Drawing.Image.FromStream(new System.IO.MemoryStream(Convert.FromBase64String((string)base64)));
+		}
 	}
 }

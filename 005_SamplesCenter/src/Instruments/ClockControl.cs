@@ -196,7 +196,11 @@ namespace SamplesCenter.Instruments
 				// instrument unchanged; only OK replaces it.
 				dialog.Instrument = (Instrument)XSerializationManager.Clone(widget.Instrument);
 				if (dialog.ShowDialog() == DialogResult.OK)
+				{
 					widget.Instrument = dialog.Instrument;
+					// Looks the sliders up again, so SetTime moves the new instrument's hands.
+					ClockControl_Load(this, EventArgs.Empty);
+				}
 			}
 		}
 

@@ -100,7 +100,7 @@ namespace SamplesCenter.Instruments
 		{
 			this.widget12.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
-				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Image type=\"System.Drawing.Bitmap\" id=\"29\">iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR42mNgAAIAAAUAAen63NgAAAAASUVORK5CYII=</Image><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
 				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
@@ -127,7 +127,7 @@ namespace SamplesCenter.Instruments
 			this.widget13.Increment = 1D;
 			this.widget13.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
-				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Image type=\"System.Drawing.Bitmap\" id=\"29\">iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR42mNgAAIAAAUAAen63NgAAAAASUVORK5CYII=</Image><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
 				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
@@ -154,7 +154,7 @@ namespace SamplesCenter.Instruments
 			this.widget14.Increment = 1D;
 			this.widget14.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
-				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Image type=\"System.Drawing.Bitmap\" id=\"29\">iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR42mNgAAIAAAUAAen63NgAAAAASUVORK5CYII=</Image><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
 				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
@@ -181,7 +181,7 @@ namespace SamplesCenter.Instruments
 			this.widget15.Increment = 1D;
 			this.widget15.InstrumentationStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?><root type=\"GarteTo.Instrumentation.Model.Instrument\" id=\"1\" version=\"2\" SnapToGrid=\"false\" MeasureUnit=\"Pixel\" Size=\"468.75;468.75\" GridStep=\"50\" Name=\"Instrument\" ShowGrid=\"false\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
-				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
+				"<Item type=\"GarteTo.Instrumentation.Model.Picture\" id=\"3\" Size=\"468.75;468.75\" Center=\"234.375;234.375\" Name=\"Picture1\"><Image type=\"System.Drawing.Bitmap\" id=\"29\">iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR42mNgAAIAAAUAAen63NgAAAAASUVORK5CYII=</Image><Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"4\" /></Item>" +
 				"<Item type=\"GarteTo.Instrumentation.Model.Joint\" id=\"5\" Center=\"234.375;234.375\" Radius=\"180\" StartAngle=\"135\" TotalAngle=\"270\" Name=\"Joint1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"6\"><Item type=\"GarteTo.Instrumentation.Model.Scale\" id=\"7\" Name=\"Scale1\">" +
 				"<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"8\">" +
