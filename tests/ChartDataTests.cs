@@ -23,7 +23,7 @@ namespace Tests
 		static readonly string[] SalesByYear = { "(2003, 125)", "(2004, 190)", "(2005, 700)", "(2006, 740)" };
 
 		/// <summary>The point lines ("(argument, value)") painted under the series of that name.</summary>
-		static List<string> Points(ChartViewer viewer, string series)
+		internal static List<string> Points(ChartViewer viewer, string series)
 		{
 			List<string> lines = viewer.Lines.Select(l => l.Trim()).ToList();
 			int i = lines.FindIndex(l => l.StartsWith(series + " ("));
@@ -31,7 +31,7 @@ namespace Tests
 			return lines.Skip(i + 1).TakeWhile(l => l.StartsWith("(")).ToList();
 		}
 
-		static List<string> Values(ChartViewer viewer, string series)
+		internal static List<string> Values(ChartViewer viewer, string series)
 		{
 			return Points(viewer, series).Select(p => p.Substring(p.IndexOf(", ") + 2).TrimEnd(')')).ToList();
 		}
