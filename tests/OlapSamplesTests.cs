@@ -68,8 +68,9 @@ namespace Tests
 
 				string folder = Path.Combine(Path.GetTempPath(), "bo1" + Guid.NewGuid().ToString("N"));
 				Directory.CreateDirectory(folder);
-				File.WriteAllText(Path.Combine(folder, "a.txt"), "a");
-				File.WriteAllText(Path.Combine(folder, "b.txt"), "b");
+				File.WriteAllBytes(Path.Combine(folder, "a.txt"), new byte[2048]);
+				File.WriteAllBytes(Path.Combine(folder, "b.Txt"), new byte[1024]);
+				File.WriteAllBytes(Path.Combine(folder, "c.log"), new byte[512]);
 				FolderBrowserDialog dialog = Ui.Field<FolderBrowserDialog>(control, "folderBrowserDialog1");
 				Ui.Answer(() => Ui.Field<Button>(control, "showFolderDialogButton").PerformClick(), form =>
 				{
@@ -77,7 +78,11 @@ namespace Tests
 					form.DialogResult = DialogResult.OK;
 				});
 				Assert.Equal(folder, path.Text);
-				Assert.Equal(2, cube.PivotTable.RowCount);
+				Assert.Equal(3, cube.PivotTable.RowCount);
+				// Length / 1024 summed per upper-cased extension (toUpper(Extension)), then the total.
+				Func<double, string> kb = bytes => (bytes / 1024).ToString("0.00 Kb");
+				Assert.Equal(new[] { ".LOG " + kb(512), ".TXT " + kb(2048 + 1024), "Total " + kb(3584) },
+					cube.PivotTable.Rows.Skip(3).Select(r => string.Join(" ", r.Select(c => c.Text))));
 			});
 		}
 

@@ -102,6 +102,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void RectangleFillFollowsTheSlidersThroughGetSolidFill()
+		{
+			SamplesCenter.Elements.RectangleControl control = null;
+			Ui.Run(() => Ui.Show(control = new SamplesCenter.Elements.RectangleControl(), () =>
+			{
+				IndicatorWidget widget = Ui.Field<IndicatorWidget>(control, "indicatorWidget2");
+				((Slider)widget.Instrument.GetByName("Slider1")).Value = 60;
+				((Slider)widget.Instrument.GetByName("Slider2")).Value = 80;
+				GarteTo.Framework.Drawing.SolidFill fill = (GarteTo.Framework.Drawing.SolidFill)((Element)widget.Instrument.GetByName("Rectangle1"))["Fill"];
+				Assert.Equal(System.Drawing.Color.FromArgb(237, 178, 0, 76), fill.Color);
+				Assert.Contains(widget.Lines, l => l.Contains("Rectangle1") && l.Contains("Fill=237, 178, 0, 76"));
+			}));
+		}
+
+		[Fact]
 		public void RunDesignerEditsACopyThatOnlyOkPutsInPlace()
 		{
 			SamplesCenter.Instruments.TankControl control = null;
