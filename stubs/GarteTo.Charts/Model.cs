@@ -9,6 +9,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using GarteTo.Charts.Windows.Forms;
 using GarteTo.Framework.Serialization;
 using GarteTo.Framework.Expressions.Parser;
@@ -173,7 +174,9 @@ namespace GarteTo.Charts
 		/// DataMember, the child rows or list that each item holds under that name), each field
 		/// of the value the result of its binding's expression over the item's fields. Items with an equal
 		/// Argument are aggregated: their numeric Values are summed into one point. With a
-		/// SeriesSplitter, the values go to one series per distinct value of that field instead.
+		/// SeriesSplitter, the values go to one series per distinct value of that field instead. An
+		/// item whose property throws when read (a process that has exited since the list was taken,
+		/// say) gives no value.
 		/// </summary>
 		internal void Bind(object source)
 		{
@@ -182,13 +185,17 @@ namespace GarteTo.Charts
 			parts.Clear();
 			string member = Get("DataMember", "");
 			foreach (object item in Items(source))
-			{
-				if (member.Length == 0)
-					Add(item);
-				else
-					foreach (object child in Items(Field(item, member)))
-						Add(child);
-			}
+				try
+				{
+					if (member.Length == 0)
+						Add(item);
+					else
+						foreach (object child in Items(Field(item, member)))
+							Add(child);
+				}
+				catch (TargetInvocationException)
+				{
+				}
 		}
 
 		void Add(object item)
@@ -200,6 +207,7 @@ namespace GarteTo.Charts
 				return;
 			}
 			string name = XmlValue.Format(Field(item, splitter));
+			SeriesValue value = NewValue(item);
 			Series part = parts.Find(p => p.Name == name);
 			if (part == null)
 			{
@@ -207,7 +215,7 @@ namespace GarteTo.Charts
 				part.Set("View", XSerializationManager.Clone(View));
 				parts.Add(part);
 			}
-			Aggregate(part.Values, NewValue(item));
+			Aggregate(part.Values, value);
 		}
 
 		/// <summary>
