@@ -31,7 +31,7 @@ namespace Tests
 		}
 
 		/// <summary>The painted line of the element of that name.</summary>
-		static string Line(ChartViewer viewer, string name)
+		internal static string Line(ChartViewer viewer, string name)
 		{
 			return viewer.Lines.Single(l => l.TrimStart().StartsWith(name + " ("));
 		}

@@ -193,7 +193,7 @@ namespace Tests
 				Control sample = Open(form, typeof(ScaleLabelsExample));
 				ChartViewer viewer = Find<ChartViewer>(sample);
 				ComboBox labels = Ui.Field<ComboBox>(sample, "labelsComboBox");
-				string other = viewer.Lines.Single(l => l.Trim().StartsWith(labels.SelectedItem + " ("));
+				string other = ChartControlsTests.Line(viewer, (string)labels.SelectedItem);
 				labels.SelectedIndex = 0;
 				// The up-downs start from the chosen labels.
 				Assert.Equal(22.5m, Ui.Field<NumericUpDown>(sample, "distanceNumericUpDown").Value);

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Xml;
@@ -50,11 +51,7 @@ namespace Tests
 		{
 			XmlDocument doc = new XmlDocument();
 			doc.Load(config);
-			XmlNodeList adds = doc.SelectNodes("//assemblies/add/@assembly");
-			string[] result = new string[adds.Count];
-			for (int i = 0; i < adds.Count; i++)
-				result[i] = adds[i].Value;
-			return result;
+			return doc.SelectNodes("//assemblies/add/@assembly").Cast<XmlNode>().Select(n => n.Value).ToArray();
 		}
 
 		[Fact]

@@ -28,16 +28,6 @@ namespace Tests
 			});
 		}
 
-		static IEnumerable<TreeNode> All(TreeNodeCollection nodes)
-		{
-			foreach (TreeNode node in nodes)
-			{
-				yield return node;
-				foreach (TreeNode child in All(node.Nodes))
-					yield return child;
-			}
-		}
-
 		/// <summary>The property rows the grid lists (inside their categories).</summary>
 		static List<GridItem> GridProperties(PropertyGrid grid)
 		{
@@ -66,7 +56,7 @@ namespace Tests
 				TreeView tree = Ui.Field<TreeView>(form, "elementsTreeView");
 				Panel host = Ui.Field<Panel>(form, "hostPanel");
 				Label description = Ui.Field<Label>(form, "descriptionLabel");
-				List<TreeNode> leaves = All(tree.Nodes).Where(n => n.Nodes.Count == 0).ToList();
+				List<TreeNode> leaves = ChartSamplesTests.All(tree.Nodes).Where(n => n.Nodes.Count == 0).ToList();
 				Assert.Equal(53, leaves.Count);
 				foreach (TreeNode leaf in leaves)
 				{

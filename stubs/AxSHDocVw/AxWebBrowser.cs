@@ -32,7 +32,6 @@ namespace AxSHDocVw
 		public void Navigate(string url, ref object flags, ref object targetFrameName, ref object postData, ref object headers)
 		{
 			LocationURL = url;
-			Text = url;
 			Invalidate();
 		}
 

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using GarteTo.Framework.Serialization;
@@ -204,11 +203,7 @@ namespace GarteTo.Charts.Windows.Forms
 			if (series != null && series.Visible)
 			{
 				foreach (SeriesValue point in series.SortedValues())
-				{
-					double number;
-					bool isNumber = double.TryParse(XmlValue.Format(point["Value"]), NumberStyles.Float, CultureInfo.InvariantCulture, out number);
-					Add(lines, indent + "    (" + XmlValue.Format(point["Argument"]) + ", " + XmlValue.Format(point["Value"]) + ")" + Values(point, "Argument", "Value"), series, isNumber ? number : (double?)null);
-				}
+					Add(lines, indent + "    (" + XmlValue.Format(point["Argument"]) + ", " + XmlValue.Format(point["Value"]) + ")" + Values(point, "Argument", "Value"), series, Series.Number(point["Value"]));
 				foreach (Series part in series.SortedParts())
 					AddLines(part, indent + "  ", lines);
 			}

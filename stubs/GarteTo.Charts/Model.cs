@@ -266,7 +266,7 @@ namespace GarteTo.Charts
 			return string.CompareOrdinal(XmlValue.Format(a), XmlValue.Format(b));
 		}
 
-		static double? Number(object value)
+		internal static double? Number(object value)
 		{
 			double number;
 			return double.TryParse(XmlValue.Format(value), NumberStyles.Float, CultureInfo.InvariantCulture, out number) ? number : (double?)null;

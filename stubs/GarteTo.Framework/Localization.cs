@@ -25,7 +25,7 @@ namespace GarteTo.Framework.Localization
 		public static ILanguage CurrentLanguage
 		{
 			get { return currentLanguage; }
-			set { currentLanguage = value ?? defaultLanguage; }
+			set { currentLanguage = value; }
 		}
 
 		public void AddLocalizationFile(LocalizationFile file)

@@ -120,7 +120,7 @@ namespace GarteTo.Framework.Serialization
 				return system != null && (system.IsPrimitive || system == typeof(string) || system == typeof(DateTime) || system == typeof(decimal))
 					? XmlValue.Parse(system, text) : text;
 			}
-			Type type = ResolveType(typeName);
+			Type resolved = ResolveType(typeName), type = resolved;
 			if (type == null || !typeof(ModelObject).IsAssignableFrom(type) || (expected != null && !expected.IsAssignableFrom(type)))
 			{
 				type = expected != null && !expected.IsAbstract ? expected : typeof(ModelObject);
@@ -128,7 +128,7 @@ namespace GarteTo.Framework.Serialization
 					type = typeof(ModelCollection);
 			}
 			ModelObject model = (ModelObject)Activator.CreateInstance(type, true);
-			if (type.FullName != "GarteTo" + typeName.Substring(Math.Max(0, typeName.IndexOf('.'))))
+			if (type != resolved)
 				model.XmlType = typeName;
 			Fill(model, node);
 			return model;

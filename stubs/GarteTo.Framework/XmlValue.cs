@@ -1,5 +1,5 @@
 // Stand-in for the GarteTo component library (the real one can't be had): the text form of the
-// values in the model XML (invariant culture, "x;y" pairs, colours by name or "r, g, b").
+// values in the model XML (invariant culture, colours by name or "r, g, b").
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,11 +14,8 @@ namespace GarteTo.Framework.Serialization
 
 		public static object Parse(Type type, string text)
 		{
-			if (type == typeof(string) || type == typeof(object))
+			if (type == typeof(string))
 				return text;
-			Type inner = Nullable.GetUnderlyingType(type);
-			if (inner != null)
-				return text.Length == 0 ? null : Parse(inner, text);
 			if (type.IsEnum)
 				return Enum.Parse(type, text, true);
 			if (type == typeof(bool))
@@ -29,12 +26,6 @@ namespace GarteTo.Framework.Serialization
 				return DateTime.Parse(text, Inv);
 			if (type == typeof(Color))
 				return ParseColor(text);
-			if (type == typeof(PointF) || type == typeof(SizeF))
-			{
-				string[] xy = text.Split(';');
-				float x = float.Parse(xy[0], Inv), y = float.Parse(xy[xy.Length - 1], Inv);
-				return type == typeof(PointF) ? (object)new PointF(x, y) : new SizeF(x, y);
-			}
 			MethodInfo parse = type.GetMethod("Parse", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
 			if (parse != null)
 				return parse.Invoke(null, new object[] { text });
@@ -65,10 +56,6 @@ namespace GarteTo.Framework.Serialization
 					return c.Name;
 				return c.A == 255 ? string.Format("{0}, {1}, {2}", c.R, c.G, c.B) : string.Format("{0}, {1}, {2}, {3}", c.A, c.R, c.G, c.B);
 			}
-			if (value is PointF)
-				return Format(((PointF)value).X) + ";" + Format(((PointF)value).Y);
-			if (value is SizeF)
-				return Format(((SizeF)value).Width) + ";" + Format(((SizeF)value).Height);
 			if (value is DateTime)
 				return ((DateTime)value).ToString("s", Inv);
 			if (value is IFormattable)

@@ -185,7 +185,7 @@ namespace GarteTo.Instrumentation.Windows.Forms
 
 	public class IndicatorWidget : Widget
 	{
-		double minimum, maximum = 100, value, increment = 1;
+		double value;
 
 		/// <summary>Name of the slider whose Value follows the widget's Value.</summary>
 		public string SliderName { get; set; }
@@ -195,23 +195,11 @@ namespace GarteTo.Instrumentation.Windows.Forms
 
 		public bool HideFocusRectangle { get; set; }
 
-		public double Minimum
-		{
-			get { return minimum; }
-			set { minimum = value; }
-		}
+		public double Minimum { get; set; }
 
-		public double Maximum
-		{
-			get { return maximum; }
-			set { maximum = value; }
-		}
+		public double Maximum { get; set; } = 100;
 
-		public double Increment
-		{
-			get { return increment; }
-			set { increment = value; }
-		}
+		public double Increment { get; set; } = 1;
 
 		public event EventHandler ValueChanged;
 
@@ -220,7 +208,7 @@ namespace GarteTo.Instrumentation.Windows.Forms
 			get { return value; }
 			set
 			{
-				this.value = Math.Max(minimum, Math.Min(maximum, value));
+				this.value = Math.Max(Minimum, Math.Min(Maximum, value));
 				ApplyValue();
 				if (ValueChanged != null)
 					ValueChanged(this, EventArgs.Empty);

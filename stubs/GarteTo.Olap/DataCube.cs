@@ -24,7 +24,7 @@ namespace GarteTo.Olap
 
 		public string Caption { get; set; } = "";
 
-		/// <summary>A DataTable (a DataSet's first table), a DataView, or any list or array of objects.</summary>
+		/// <summary>A DataTable, or any list or array of objects.</summary>
 		public object DataSource
 		{
 			get { return dataSource; }
@@ -269,9 +269,6 @@ namespace GarteTo.Olap
 
 		static IEnumerable Items(object source)
 		{
-			DataSet set = source as DataSet;
-			if (set != null)
-				source = set.Tables.Count > 0 ? set.Tables[0] : null;
 			DataTable table = source as DataTable;
 			if (table != null)
 			{
@@ -281,8 +278,6 @@ namespace GarteTo.Olap
 						rows.Add(row);
 				return rows;
 			}
-			if (source is IListSource)
-				return ((IListSource)source).GetList();
 			if (source is IEnumerable && !(source is string))
 				return (IEnumerable)source;
 			return new object[0];
@@ -340,8 +335,6 @@ namespace GarteTo.Olap
 
 			static object Member(object value, string name, out bool found)
 			{
-				if (value is DataRowView)
-					value = ((DataRowView)value).Row;
 				DataRow row = value as DataRow;
 				if (row != null)
 				{

@@ -12,14 +12,9 @@ namespace GarteTo.Olap
 		DataCube dataCube;
 		ViewDimension primaryDimension;
 
-		public DataCubeView() : this(null)
-		{
-		}
-
 		public DataCubeView(IContainer container)
 		{
-			if (container != null)
-				container.Add(this);
+			container.Add(this);
 			Table = new DataTable("DataCubeView");
 		}
 

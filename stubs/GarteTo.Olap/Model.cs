@@ -109,16 +109,6 @@ namespace GarteTo.Olap
 			set { Set("Name", value); }
 		}
 
-		public CellStyle TableCaptionStyle { get { return Child<CellStyle>("TableCaptionStyle"); } }
-		public CellStyle XDimensionStyle { get { return Child<CellStyle>("XDimensionStyle"); } }
-		public CellStyle YDimensionStyle { get { return Child<CellStyle>("YDimensionStyle"); } }
-		public CellStyle FieldCaptionStyle { get { return Child<CellStyle>("FieldCaptionStyle"); } }
-		public CellStyle EvenRowFactStyle { get { return Child<CellStyle>("EvenRowFactStyle"); } }
-		public CellStyle OddRowFactStyle { get { return Child<CellStyle>("OddRowFactStyle"); } }
-		public CellStyle MainTotalStyle { get { return Child<CellStyle>("MainTotalStyle"); } }
-		public CellBorder FactBorder { get { return Child<CellBorder>("FactBorder"); } }
-		public CellBorder DimensionBorder { get { return Child<CellBorder>("DimensionBorder"); } }
-
 		/// <summary>The style sheets the stand-in ships (StyleSheets.xml), fresh objects on each call.</summary>
 		public static StyleSheet[] GetStyles()
 		{

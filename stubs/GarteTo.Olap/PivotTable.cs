@@ -45,8 +45,7 @@ namespace GarteTo.Olap
 
 		/// <summary>
 		/// The table as shown: the caption row, the X dimension names (a row of one cell spans the
-		/// table), the field captions, one row per shown Y item, the total row. Built from the
-		/// items' collapsed state on each call.
+		/// table), the field captions, one row per Y item, the total row.
 		/// </summary>
 		public IList<CellInfo[]> Rows
 		{
@@ -62,28 +61,20 @@ namespace GarteTo.Olap
 				foreach (Field fact in layout.Facts)
 					header.Add(new CellInfo(null, null, fact, fact.Caption, "FieldCaptionStyle"));
 				rows.Add(header.ToArray());
-				AddRows(YRoot, rows, rows.Count);
-				return rows;
-			}
-		}
-
-		void AddRows(FieldItem parent, List<CellInfo[]> rows, int first)
-		{
-			DataCubeLayout layout = cube.Settings.DataCubeLayout;
-			foreach (FieldItem item in parent.ChildItems)
-			{
-				if (parent.Collapsed && !item.IsTotal)
-					continue;
-				List<CellInfo> row = new List<CellInfo> { new CellInfo(null, item, item.Field, item.Text, item.IsTotal ? "MainTotalStyle" : "YDimensionStyle") };
-				string style = item.IsTotal ? "MainTotalStyle" : (rows.Count - first) % 2 == 0 ? "EvenRowFactStyle" : "OddRowFactStyle";
-				foreach (Field fact in layout.Facts)
+				int first = rows.Count;
+				foreach (FieldItem item in YRoot.ChildItems)
 				{
-					CellInfo cell = new CellInfo(XTotal, item, fact, null, style);
-					cell.Text = Text(cell);
-					row.Add(cell);
+					List<CellInfo> row = new List<CellInfo> { new CellInfo(null, item, item.Field, item.Text, item.IsTotal ? "MainTotalStyle" : "YDimensionStyle") };
+					string style = item.IsTotal ? "MainTotalStyle" : (rows.Count - first) % 2 == 0 ? "EvenRowFactStyle" : "OddRowFactStyle";
+					foreach (Field fact in layout.Facts)
+					{
+						CellInfo cell = new CellInfo(XTotal, item, fact, null, style);
+						cell.Text = Text(cell);
+						row.Add(cell);
+					}
+					rows.Add(row.ToArray());
 				}
-				rows.Add(row.ToArray());
-				AddRows(item, rows, first);
+				return rows;
 			}
 		}
 
@@ -158,7 +149,7 @@ namespace GarteTo.Olap
 
 		public List<FieldItem> ChildItems { get; private set; }
 
-		/// <summary>A collapsed item hides the items below it (the total stays).</summary>
+		/// <summary>Kept only: the plain pivot has one level of items, so nothing is hidden.</summary>
 		public bool Collapsed { get; set; }
 
 		public string Text

@@ -1,4 +1,3 @@
 // Stand-in for the GarteTo component library (the real one can't be had): namespaces the parts
 // import without calling anything in them.
-namespace GarteTo.Olap.Data { internal class Placeholder { } }
 namespace GarteTo.Olap.Data.OleDb { internal class Placeholder { } }

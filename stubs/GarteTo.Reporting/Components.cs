@@ -60,13 +60,9 @@ namespace GarteTo.Reporting.Components
 		ObjectPointerCollection dataSources = new ObjectPointerCollection();
 		readonly ReportSlotCollection reports;
 
-		public ReportManager()
+		public ReportManager(IContainer container)
 		{
 			reports = new ReportSlotCollection(this);
-		}
-
-		public ReportManager(IContainer container) : this()
-		{
 			container.Add(this);
 		}
 
@@ -110,10 +106,6 @@ namespace GarteTo.Reporting.Components
 	public class InlineReportSlot : ReportSlot
 	{
 		DOM.Document document;
-
-		public InlineReportSlot()
-		{
-		}
 
 		public InlineReportSlot(IContainer container)
 		{
