@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -91,9 +92,12 @@ namespace Tests
 				Assert.Equal(new[] { "(C, 2)", "(E, 3)", "(D, 6)" }, Points(sorted, "B"));
 				Assert.Equal(new[] { "C", "B", "A" }, sorted.Lines.Select(l => l.Trim().Split(' ')).Where(w => w[1] == "(Series)" && w[0].Length == 1).Select(w => w[0]));
 
-				// One series per process name; a process started later shows once the timer has fired.
+				// One series per process name, valued at the process's whole processor time in ms;
+				// a process started later shows once the timer has fired.
+				Process self = Process.GetCurrentProcess();
+				double used = self.TotalProcessorTime.TotalMilliseconds;
 				ChartViewer processes = viewer(open("Other data source"));
-				Assert.NotEmpty(Points(processes, Process.GetCurrentProcess().ProcessName));
+				Assert.Contains(Values(processes, self.ProcessName), v => double.Parse(v, CultureInfo.InvariantCulture) >= used);
 				using (Process sleep = Process.Start("sleep", "20"))
 				{
 					Wait(() => processes.Lines.Any(l => l.Trim().StartsWith("sleep (Series)")));

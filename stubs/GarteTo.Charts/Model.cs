@@ -315,7 +315,7 @@ namespace GarteTo.Charts
 
 		/// <summary>
 		/// A row's column or child rows of that name, else the item's property, else the end of a
-		/// dotted path of these ("TotalProcessorTime.Milliseconds"); null when it has none.
+		/// dotted path of these ("TotalProcessorTime.TotalMilliseconds"); null when it has none.
 		/// </summary>
 		static object Field(object item, string name)
 		{

@@ -85,7 +85,7 @@ namespace GarteTo.Examples.Charts.DataSources
                 "\" id=\"18\" UseCultureSettings=\"true\" UseGroupSeparator=\"true\" /></Item></Elements>" +
                 "<Values type=\"GarteTo.Charts.SeriesValueCollection\" id=\"19\" /><Bindings type" +
                 "=\"GarteTo.Charts.SeriesBindingCollection\" id=\"20\"><Item type=\"GarteTo." +
-                "Charts.SeriesBinding\" id=\"21\" PropertyName=\"TotalProcessorTime.Milliseconds\" Serie" +
+                "Charts.SeriesBinding\" id=\"21\" PropertyName=\"TotalProcessorTime.TotalMilliseconds\" Serie" +
                 "sValueName=\"Value\" /><Item type=\"GarteTo.Charts.SeriesBinding\" id=\"22\" Proper" +
                 "tyName=\"ProcessName\" SeriesValueName=\"Argument\" /></Bindings></Item><Item type=\"Per" +
                 "petuumSoft.Charts.Axis\" id=\"7\" IsDiscrete=\"true\" Name=\"AxisX\"><Elements type=\"Perp" +
