@@ -264,7 +264,7 @@ namespace InstallToVS
 				newVDir.Properties["AuthNTLM"][0]			= true;
 				newVDir.Properties["EnableDefaultDoc"][0]	= true;
 				newVDir.Properties["EnableDirBrowsing"][0]	= browse;
-				newVDir.Properties["DefaultDoc"][0]			= true;
+				newVDir.Properties["DefaultDoc"][0]			= ve.Properties["DefaultDoc"].Value;
 				newVDir.Properties["Path"][0]				= path;
 
 				if (!isIIS6)
