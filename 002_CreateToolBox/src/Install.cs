@@ -69,8 +69,7 @@ namespace CreateToolBox
                     {
                         // The folder is concatenated without a separator, so arg[1] must end with
                         // a backslash; for example, "C:\Suite\" becomes "C:\Suite\bin\".
-                        string targetdir = arg[1] + @"bin\";
-                        DirectAdd(targetdir, remove, dteObject);
+                        DirectAdd(arg[1] + @"bin\", remove, dteObject);
 					}
 					catch(Exception e)
 					{
@@ -122,13 +121,13 @@ namespace CreateToolBox
 
 		private static EnvDTE.ToolBoxTab CreateToolBoxTab(string name, EnvDTE.DTE dteObject)
 		{
-			EnvDTE.Window f= dteObject.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);//Toolbar
-			EnvDTE.ToolBoxTabs objTb = ((EnvDTE.ToolBox)f.Object).ToolBoxTabs;
+			EnvDTE.Window objWindow= dteObject.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);//Toolbar
+			EnvDTE.ToolBoxTabs objTb = ((EnvDTE.ToolBox)objWindow.Object).ToolBoxTabs;
 			EnvDTE.ToolBoxTab objToolboxTab = objTb.Add(name);
             
             //***********  that code fix the bug of DTE automation for toolbox **************
-            f.Visible = true;
-            ((EnvDTE._DTE)f.DTE).ExecuteCommand("View.PropertiesWindow", "");
+            objWindow.Visible = true;
+            ((EnvDTE._DTE)objWindow.DTE).ExecuteCommand("View.PropertiesWindow", "");
 			return objToolboxTab;
 		}
 
@@ -207,9 +206,8 @@ namespace CreateToolBox
             // For example, "7.1" builds the ProgID "VisualStudio.DTE.7.1". If that ProgID isn't
             // registered, the type is null and CreateInstance throws, which the caller logs as
             // CTB4.
-            Type type7_1 = Type.GetTypeFromProgID(progID);
-            EnvDTE.DTE o_dte_object = Activator.CreateInstance(type7_1) as EnvDTE.DTE;
-            return o_dte_object;
+            Type dteType = Type.GetTypeFromProgID(progID);
+            return Activator.CreateInstance(dteType) as EnvDTE.DTE;
 		}
 
 		public Install()
