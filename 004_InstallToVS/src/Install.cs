@@ -49,16 +49,16 @@ namespace InstallToVS
 			bool delete					= args[0] == "r";
 			// At least four arguments are needed; fewer throws outside any handler.
 			string appFolder			= args[1];
-			bool isMachineConfig		= args[2] != "";
-			string pathToMachineConfig	= args[3];
-			Hashtable searchPath		= new Hashtable();
+			bool addToConfig		= args[2] != "";
+			string frameworkParent	= args[3];
+			Hashtable virtualDirs		= new Hashtable();
 
-			searchPath.Add("GarteToIMKWebDemoVB",		@"Samples\Instrumentation ModelKit\VisualBasic\WebDemo");
-			searchPath.Add("GarteToIMKWebDemo",		@"Samples\Instrumentation ModelKit\CSharp\WebDemo");
-			searchPath.Add("GarteToRSSWebDemo",		@"Samples\Report Sharp-Shooter\CSharp\WebDemo");
-			searchPath.Add("GarteToRSSWebPublish",	@"Samples\Report Sharp-Shooter\CSharp\WebPublish");
-			searchPath.Add("GarteToRSSWebDemoVB",		@"Samples\Report Sharp-Shooter\VisualBasic\WebDemoVB");
-			searchPath.Add("GarteToRSSWebPublishVB",	@"Samples\Report Sharp-Shooter\VisualBasic\WebPublishVB");
+			virtualDirs.Add("GarteToIMKWebDemoVB",		@"Samples\Instrumentation ModelKit\VisualBasic\WebDemo");
+			virtualDirs.Add("GarteToIMKWebDemo",		@"Samples\Instrumentation ModelKit\CSharp\WebDemo");
+			virtualDirs.Add("GarteToRSSWebDemo",		@"Samples\Report Sharp-Shooter\CSharp\WebDemo");
+			virtualDirs.Add("GarteToRSSWebPublish",	@"Samples\Report Sharp-Shooter\CSharp\WebPublish");
+			virtualDirs.Add("GarteToRSSWebDemoVB",		@"Samples\Report Sharp-Shooter\VisualBasic\WebDemoVB");
+			virtualDirs.Add("GarteToRSSWebPublishVB",	@"Samples\Report Sharp-Shooter\VisualBasic\WebPublishVB");
 
 			string [] bins = new string[] {
 											@"Bin\GarteTo.Reporting.dll",
@@ -81,7 +81,7 @@ namespace InstallToVS
 
 			try
 			{
-				foreach (string virtualDir in searchPath.Keys)
+				foreach (string virtualDir in virtualDirs.Keys)
 				{
 					try
 					{
@@ -95,7 +95,7 @@ namespace InstallToVS
 							// browsing, on site 1 of the local server.
 							CreateVDir("localhost", 
 								virtualDir, 
-								Path.Combine(appFolder, (string) searchPath[virtualDir]), 
+								Path.Combine(appFolder, (string) virtualDirs[virtualDir]), 
 								false, true, false, false, true, false, 1, "localhost");
 						}
 					}
@@ -139,8 +139,7 @@ namespace InstallToVS
 				    // machine.config.
 				    configFile = "web.config";
 				}
-				var configPath = "Microsoft.NET\\Framework\\" + netver + "\\CONFIG\\" + configFile;
-				string pathToConfig = Path.Combine(pathToMachineConfig, configPath);
+				string pathToConfig = Path.Combine(frameworkParent, "Microsoft.NET\\Framework\\" + netver + "\\CONFIG\\" + configFile);
 				XmlDocument machineConfig = new XmlDocument();
 				// With no resolver, loading does not fetch external DTDs or entities.
 				machineConfig.XmlResolver = null;
@@ -158,7 +157,7 @@ namespace InstallToVS
 
 						// An empty third argument turns install into removal here, so assemblies
 						// are only added when it is non-empty.
-						delete = delete || ! isMachineConfig;
+						delete = delete || ! addToConfig;
 
 						if (topNode != null)
 						{
