@@ -98,13 +98,13 @@ namespace GarteTo.Examples.Olap.BusinessObjects
 			for (int i=0; i<lastNames.Length; i++)
 			{
 				// Next(4) returns 0 to 3, so this gives 1 to 4 Workers sharing one last name.
-				int workJobsCount = random.Next(4) + 1;
+				int workerCount = random.Next(4) + 1;
 
-				for (int j=0; j<workJobsCount; j++)
+				for (int j=0; j<workerCount; j++)
 				{
-					// The month offset is below workJobsCount. With a count of 3, dates fall 0, 1
+					// The month offset is below workerCount. With a count of 3, dates fall 0, 1
 					// or 2 months ahead of now.
-					DateTime dateTime = DateTime.Now.AddMonths(random.Next(workJobsCount));
+					DateTime dateTime = DateTime.Now.AddMonths(random.Next(workerCount));
 					Worker worker = new Worker(lastNames[i]);
 
 					worker.Works.Add(new Work("Learning", dateTime, random.Next(10)));

@@ -24,7 +24,7 @@ public class CustomAggregationControl : System.Windows.Forms.UserControl
     private System.Data.OleDb.OleDbDataAdapter salesAdapter;
     private System.Data.OleDb.OleDbCommand selectCommand;
     private System.Data.OleDb.OleDbConnection salesConnection;
-    private System.Windows.Forms.Label upperBoundLabel;
+    private System.Windows.Forms.Label lowerBoundLabel;
     private System.Windows.Forms.NumericUpDown numericUpDown;
     private System.Windows.Forms.GroupBox aggregateOptionsGoupBox;
     private GarteTo.Olap.Windows.Forms.DataCubeGrid dataCubeGrid1;
@@ -76,7 +76,7 @@ public class CustomAggregationControl : System.Windows.Forms.UserControl
         this.selectCommand = new System.Data.OleDb.OleDbCommand();
         this.salesConnection = new System.Data.OleDb.OleDbConnection();
         this.numericUpDown = new System.Windows.Forms.NumericUpDown();
-        this.upperBoundLabel = new System.Windows.Forms.Label();
+        this.lowerBoundLabel = new System.Windows.Forms.Label();
         this.aggregateOptionsGoupBox = new System.Windows.Forms.GroupBox();
         this.dataCubeGrid1 = new GarteTo.Olap.Windows.Forms.DataCubeGrid();
         ((System.ComponentModel.ISupportInitialize)sales).BeginInit();
@@ -217,18 +217,18 @@ public class CustomAggregationControl : System.Windows.Forms.UserControl
         this.numericUpDown.Value = new System.Decimal(new int[] {15, 0, 0, 0});
         this.numericUpDown.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
         // 
-        // upperBoundLabel
+        // lowerBoundLabel
         // 
-        this.upperBoundLabel.Location = new System.Drawing.Point(8, 24);
-        this.upperBoundLabel.Name = "upperBoundLabel";
-        this.upperBoundLabel.Size = new System.Drawing.Size(104, 23);
-        this.upperBoundLabel.TabIndex = 2;
-        this.upperBoundLabel.Text = "Lower bound value:";
+        this.lowerBoundLabel.Location = new System.Drawing.Point(8, 24);
+        this.lowerBoundLabel.Name = "lowerBoundLabel";
+        this.lowerBoundLabel.Size = new System.Drawing.Size(104, 23);
+        this.lowerBoundLabel.TabIndex = 2;
+        this.lowerBoundLabel.Text = "Lower bound value:";
         // 
         // aggregateOptionsGoupBox
         // 
         this.aggregateOptionsGoupBox.Controls.Add(this.numericUpDown);
-        this.aggregateOptionsGoupBox.Controls.Add(this.upperBoundLabel);
+        this.aggregateOptionsGoupBox.Controls.Add(this.lowerBoundLabel);
         this.aggregateOptionsGoupBox.Dock = System.Windows.Forms.DockStyle.Top;
         this.aggregateOptionsGoupBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
         this.aggregateOptionsGoupBox.Location = new System.Drawing.Point(0, 0);
