@@ -64,7 +64,7 @@ namespace GarteTo.Examples.Charts {
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {
-			System.Resources.ResourceManager wr = new System.Resources.ResourceManager(typeof(SampleCenter));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SampleCenter));
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
 			this.panel2 = new System.Windows.Forms.Panel();
@@ -90,7 +90,7 @@ namespace GarteTo.Examples.Charts {
 			// 
 			// panel1
 			// 
-			this.panel1.BackgroundImage = ((System.Drawing.Image)(wr.GetObject("panel1.BackgroundImage")));
+			this.panel1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel1.BackgroundImage")));
 			this.panel1.Controls.Add(this.pictureBox1);
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.panel1.Location = new System.Drawing.Point(0, 0);
@@ -100,8 +100,8 @@ namespace GarteTo.Examples.Charts {
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.BackgroundImage = ((System.Drawing.Image)(wr.GetObject("pictureBox1.BackgroundImage")));
-			this.pictureBox1.Image = ((System.Drawing.Image)(wr.GetObject("pictureBox1.Image")));
+			this.pictureBox1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox1.BackgroundImage")));
+			this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
 			this.pictureBox1.Location = new System.Drawing.Point(0, 0);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(691, 125);
@@ -230,7 +230,7 @@ namespace GarteTo.Examples.Charts {
 			this.Controls.Add(this.treeView1);
 			this.Controls.Add(this.panel2);
 			this.Controls.Add(this.panel1);
-			this.Icon = ((System.Drawing.Icon)(wr.GetObject("$this.Icon")));
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "SampleCenter";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Chart ModelKit Samples Center";

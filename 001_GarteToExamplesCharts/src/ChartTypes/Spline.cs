@@ -170,12 +170,12 @@ namespace GarteTo.Examples.Charts.ChartTypes
 		private IEnumerable GetData1()
 		{
 			ArrayList result = new ArrayList();
-			double[] Arg1 = {3, 5, 10, 5.6, 7.5, 3.4};
-			for (int i = 0; i < Arg1.Length; i++)
+			double[] values = {3, 5, 10, 5.6, 7.5, 3.4};
+			for (int i = 0; i < values.Length; i++)
 			{
 				// The index becomes X. The series bind X to Argument and Y to Value, with
 				// AutoArgument off.
-				result.Add(new Point(i, Arg1[i]));
+				result.Add(new Point(i, values[i]));
 			}
 
 			return result;
@@ -184,10 +184,10 @@ namespace GarteTo.Examples.Charts.ChartTypes
 		private IEnumerable GetData2()
 		{
 			ArrayList result = new ArrayList();
-			double[] Arg1 = {6, 8, 7, 5.6, 4, 5};
-			for (int i = 0; i < Arg1.Length; i++)
+			double[] values = {6, 8, 7, 5.6, 4, 5};
+			for (int i = 0; i < values.Length; i++)
 			{
-				result.Add(new Point(i, Arg1[i]));
+				result.Add(new Point(i, values[i]));
 			}
 
 			return result;

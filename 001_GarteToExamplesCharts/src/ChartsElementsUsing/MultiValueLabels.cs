@@ -177,13 +177,13 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 
 		private IEnumerable GetDataForSeries1()
 		{
-			ArrayList lt = new ArrayList();
-			double[] list = new double[] {3, 10, 7, 6};
+			ArrayList points = new ArrayList();
+			double[] values = new double[] {3, 10, 7, 6};
 			// The series bindings map X to argument and Y to value, so index 1 gives argument 1,
 			// value 10.
-			for(int i=0; i<list.Length; i++)
-				lt.Add( new Point(i, list[i]) );
-			return lt;
+			for(int i=0; i<values.Length; i++)
+				points.Add( new Point(i, values[i]) );
+			return points;
 		}
 
 		private ValueLabels GetLabels()

@@ -217,24 +217,24 @@ namespace GarteTo.Examples.Charts.DataSources
 			// "Table" must match the series DataSource name in ChartStream, and the series splits
 			// on the "Splitter" column of this table.
 			chartViewer1.DataSources.Add( new ChartDataSource( dataTable1, "Table" ) );
-			ResetСhartDataSources();		
+			ResetChartDataSources();		
 		}
 
 		#region Event handlers
 
 		private void dataTable1_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
 		{
-			ResetСhartDataSources();
+			ResetChartDataSources();
 		}
 
 		private void dataTable1_RowDeleted(object sender, System.Data.DataRowChangeEventArgs e)
 		{
-			ResetСhartDataSources();
+			ResetChartDataSources();
 		}
 
 		#endregion Event handlers
 
-		private void ResetСhartDataSources()
+		private void ResetChartDataSources()
 		{
 			Chart chart	= chartViewer1.Chart;
 

@@ -205,7 +205,7 @@ namespace GarteTo.Examples.Charts.DataSources
         }
 
 
-        private void ResetСhartDataSources()
+        private void ResetChartDataSources()
         {
             // The chart may be null; then the reset is skipped and nothing is redrawn.
             Chart chart = chartViewer1.Chart;
@@ -238,13 +238,13 @@ namespace GarteTo.Examples.Charts.DataSources
             chartViewer1.DataSources.Add(new ChartDataSource(dataTable1, "Table"));
             // One reset after registration makes the chart read the four rows already in the
             // table.
-            ResetСhartDataSources();
+            ResetChartDataSources();
         }
 
 
 		private void dataTable1_RowChanged(object sender, System.Data.DataRowChangeEventArgs e)
 		{
-			ResetСhartDataSources();
+			ResetChartDataSources();
 		}
 
 
@@ -253,7 +253,7 @@ namespace GarteTo.Examples.Charts.DataSources
 		/// </summary>
 		private void dataTable1_RowDeleted(object sender, System.Data.DataRowChangeEventArgs e)
 		{
-			ResetСhartDataSources();
+			ResetChartDataSources();
 		}
 	}
 }

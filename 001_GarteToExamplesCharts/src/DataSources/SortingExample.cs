@@ -279,7 +279,7 @@ namespace GarteTo.Examples.Charts.DataSources
 			chartViewer1.DataSources.Add(new ChartDataSource(dataTable1, "Table"));
 			// Rows and the data source are in place by now, so the chart rebuilds its series from
 			// them.
-			ResetСhartDataSources();
+			ResetChartDataSources();
 		}
 
 		private
@@ -310,7 +310,7 @@ namespace GarteTo.Examples.Charts.DataSources
 				series.SortingType = (SortingType) valuesComboBox.SelectedItem;
 		}
 
-		private void ResetСhartDataSources()
+		private void ResetChartDataSources()
 		{
 			Chart chart = chartViewer1.Chart;
 			if (chart != null)
