@@ -60,7 +60,7 @@ namespace GarteTo.Examples.Charts.ChartTypes
 		    // 
 		    // chartViewer1
 		    // 
-		    string chartViewer1Stream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?>" +
+		    this.chartViewer1.ChartStream = "<?xml version=\"1.0\" encoding=\"utf-16\" standalone=\"yes\"?>" +
 		    "<root type=\"GarteTo.Charts.Chart\" id=\"1\" version=\"2\" MeasureUnit=\"Pixel\" Size=\"2025;1212.5\"" +" GridStep=\"50\" Name=\"Chart\">" +
 		    "<Elements type=\"GarteTo.Instrumentation.Model.ElementCollection\" id=\"2\">" +
 		    "<Item type=\"GarteTo.Charts.ChartArea\" id=\"3\" Center=\"1012.5;606.25\" Dock=\"Client\"" +" Size=\"2025;1212.5\" Name=\"ChartArea1\">" +
@@ -247,7 +247,6 @@ namespace GarteTo.Examples.Charts.ChartTypes
 		    "<Expressions type=\"GarteTo.Instrumentation.Model.ExpressionBindingCollection\" id=\"141\""+" />" +
 		    "<Styles type=\"GarteTo.Instrumentation.Styles.StyleCollection\" id=\"142\" />" +
 		    "</root>";
-		    this.chartViewer1.ChartStream = chartViewer1Stream;
 		    this.chartViewer1.Cursor = System.Windows.Forms.Cursors.Default;
 		    this.chartViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
 		    this.chartViewer1.Location = new System.Drawing.Point(0, 0);

@@ -289,14 +289,14 @@ namespace GarteTo.Examples.Charts.ChartTypes
 		{
 			// The names Series1 and Series2 must match the series names in ChartStream; a missing
 			// series or a non-bar view is left unchanged.
-			Series series = (this.chartViewer1.Chart as Chart).GetByName("Series1") as Series;
+			Series series = this.chartViewer1.Chart.GetByName("Series1") as Series;
 			if (series != null && series.View is BarSeriesViewBase)
 			{
 				((BarSeriesViewBase)series.View).ViewType = 
 					(ViewType)this.viewTypes.Items[this.viewTypes.SelectedIndex];
 			}
 
-			series = (this.chartViewer1.Chart as Chart).GetByName("Series2") as Series;
+			series = this.chartViewer1.Chart.GetByName("Series2") as Series;
 			if (series != null && series.View is BarSeriesViewBase)
 			{
 				((BarSeriesViewBase)series.View).ViewType = 

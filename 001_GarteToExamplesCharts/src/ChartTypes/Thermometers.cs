@@ -208,7 +208,7 @@ namespace GarteTo.Examples.Charts.ChartTypes
 			System.Collections.ArrayList col = new System.Collections.ArrayList();
 			// Add data to ArrayList object using the Point structure.
 			double[] p_arr = new double[] { 3, 5, 10, 5.6, 7.5, 3.4 };
-			for (int i = 0; i < System.Convert.ToInt32(p_arr.Length); i++) 
+			for (int i = 0; i < p_arr.Length; i++) 
 			{
 				// The series bindings in ChartStream map X to Argument and Y to Value.
 				// AutoArgument is false, so each index (0 to 5) is the gauge's argument.
@@ -223,7 +223,7 @@ namespace GarteTo.Examples.Charts.ChartTypes
 			System.Collections.ArrayList col = new System.Collections.ArrayList();
 			// Add data to ArrayList object using the Point structure.
 			double[] p_arr = new double[] { 6, 4, 3, 6, 7.5, 9 };
-            for (int i = 0; i < System.Convert.ToInt32(p_arr.Length); i++)
+            for (int i = 0; i < p_arr.Length; i++)
             {
 				col.Add(new Point ( i, p_arr[i] ) );
 			}

@@ -209,8 +209,7 @@ namespace GarteTo.Examples.Charts.Features {
 
         private double F2( int counter ) {
             // Five full cosine cycles per period, scaled and shifted into 0..100.
-            double result = max*Math.Cos( counter*10*Math.PI/period ) / 2 + max/2 ;
-            return result;
+            return max*Math.Cos( counter*10*Math.PI/period ) / 2 + max/2 ;
         }
 
         private void timer1_Tick(object sender, System.EventArgs e) {
