@@ -226,8 +226,8 @@ namespace GarteTo.Examples.Charts.ChartsElementsUsing
 			// The up-downs show the chosen labels' values; their ValueChanged handlers write the
 			// same values back.
 			this.distanceNumericUpDown.Value = Math.Max(this.distanceNumericUpDown.Minimum, Math.Min(this.distanceNumericUpDown.Maximum, (decimal)labels.Distance));
-			this.angleNumericUpDown.Value = Math.Max(0, Math.Min(360, (decimal)labels.TextAngle));
-			this.stepNumericUpDown.Value = Math.Max(1, Math.Min(10, (decimal)labels.Step.Value));
+			this.angleNumericUpDown.Value = Math.Max(this.angleNumericUpDown.Minimum, Math.Min(this.angleNumericUpDown.Maximum, (decimal)labels.TextAngle));
+			this.stepNumericUpDown.Value = Math.Max(this.stepNumericUpDown.Minimum, Math.Min(this.stepNumericUpDown.Maximum, (decimal)labels.Step.Value));
 		}
 
 		private void distanceNumericUpDown_ValueChanged(object sender, System.EventArgs e)
