@@ -245,7 +245,7 @@ namespace SamplesCenter.Elements
 			// "Gear1" must match the gear's Name inside indicatorWidget1's InstrumentationStream,
 			// or the lookup finds no gear to edit.
 			propertyGrid1.SelectedObject =
-				((Instrument) (indicatorWidget1.Instrument)).GetByName("Gear1");
+				indicatorWidget1.Instrument.GetByName("Gear1");
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

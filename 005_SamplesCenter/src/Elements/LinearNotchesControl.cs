@@ -162,7 +162,7 @@ namespace SamplesCenter.Elements
             // The grid edits the LinearNotches1 element inside the left instrument, so changes
             // show on it directly. The name must match the one in its InstrumentationStream.
             propertyGrid1.SelectedObject =
-                ((Element)indicatorWidget1.Instrument).GetByName("LinearNotches1");    
+                indicatorWidget1.Instrument.GetByName("LinearNotches1");    
         }
 
         private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

@@ -351,7 +351,7 @@ namespace SamplesCenter.Elements
 		private void NeedleControl_Load(object sender, System.EventArgs e)
 		{
 			// The grid edits the element named "Needle1" in the left-hand instrument.
-			propertyGrid1.SelectedObject=(this.indicatorWidget1.Instrument as GarteTo.Instrumentation.Model.Element).GetByName("Needle1");
+			propertyGrid1.SelectedObject=this.indicatorWidget1.Instrument.GetByName("Needle1");
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

@@ -12,7 +12,7 @@ namespace SamplesCenter.Elements
 		{
 			// The name must match an element Name in the widget's instrument, so renaming that
 			// element breaks this lookup.
-			this.propertyGrid1.SelectedObject = ((Element)this.indicatorWidget1.Instrument).GetByName("PictureSet1");
+			this.propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("PictureSet1");
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

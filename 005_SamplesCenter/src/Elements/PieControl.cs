@@ -241,7 +241,7 @@ namespace SamplesCenter.Elements
 		{
 			// Pie1 is looked up in indicatorWidget1 only, so grid edits never reach the sample
 			// widget.
-			this.propertyGrid1.SelectedObject = ((Element)this.indicatorWidget1.Instrument).GetByName("Pie1");
+			this.propertyGrid1.SelectedObject = this.indicatorWidget1.Instrument.GetByName("Pie1");
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

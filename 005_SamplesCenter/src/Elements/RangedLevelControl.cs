@@ -351,7 +351,7 @@ namespace SamplesCenter.Elements
 			// The name must match the RangedLevel1 element serialized in indicatorWidget1's
 			// InstrumentationStream; edits in the grid then change that live element.
 			this.propertyGrid1.SelectedObject = 
-				((Element)indicatorWidget1.Instrument).GetByName("RangedLevel1");
+				indicatorWidget1.Instrument.GetByName("RangedLevel1");
 		}
 
         private void propertyGrid1_FilterProperty_1(object sender, FilterPropertyEvantArgs e)

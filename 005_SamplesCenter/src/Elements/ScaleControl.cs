@@ -417,7 +417,7 @@ namespace SamplesCenter.Elements
         {
             // "Scale1" must match the Name of the scale in indicatorWidget1's
             // InstrumentationStream.
-            propertyGrid1.SelectedObject = ((GarteTo.Instrumentation.Model.Element) indicatorWidget1.Instrument).GetByName("Scale1");
+            propertyGrid1.SelectedObject = indicatorWidget1.Instrument.GetByName("Scale1");
         }
 
         private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

@@ -353,7 +353,7 @@ namespace SamplesCenter.Elements
             // The name "Slider1" must match the slider's Name in indicatorWidget1's
             // InstrumentationStream, so renaming it there leaves the grid without its target. This
             // runs on Load, after InitializeComponent has set that stream.
-            propertyGrid1.SelectedObject = ((GarteTo.Instrumentation.Model.Element)indicatorWidget1.Instrument).GetByName("Slider1");
+            propertyGrid1.SelectedObject = indicatorWidget1.Instrument.GetByName("Slider1");
         }
 
         private void propertyGrid1_FilterProperty_1(object sender, SamplesCenter.Common.FilterPropertyEvantArgs e)

@@ -270,8 +270,7 @@ namespace SamplesCenter.Elements
 			// "Spring1" must match the spring's Name in indicatorWidget1's InstrumentationStream,
 			// which the constructor has already loaded by the time Load runs.
 			propertyGrid1.SelectedObject = 
-				((GarteTo.Instrumentation.Model.Element)
-				indicatorWidget1.Instrument).GetByName("Spring1");
+				indicatorWidget1.Instrument.GetByName("Spring1");
 		}
 
 		private void propertyGrid1_FilterProperty_1(object sender, FilterPropertyEvantArgs e)

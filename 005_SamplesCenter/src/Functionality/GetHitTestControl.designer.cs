@@ -328,8 +328,7 @@ namespace SamplesCenter.Functionality
 
 		private void widget11_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			GarteTo.Instrumentation.Model.Element element = widget11.GetElementAt(e.X, e.Y);
-			propertyGrid1.SelectedObject = element;
+			propertyGrid1.SelectedObject = widget11.GetElementAt(e.X, e.Y);
 		}
 
 		private void widget11_MouseLeave(object sender, System.EventArgs e)
