@@ -568,21 +568,21 @@ namespace SamplesCenter
 			functionality.Text = "Functionality";
 			functionality.Tag = new NodeTag( null, "" );
 			
-			TreeNode controlModel = new TreeNode();
-			controlModel.Text = "Data binding";
-			controlModel.Tag = new NodeTag( typeof( SamplesCenter.Functionality.DataBindingControl ), "This example demonstrates the simplest model of data binding to an instrument.");
+			TreeNode dataBinding = new TreeNode();
+			dataBinding.Text = "Data binding";
+			dataBinding.Tag = new NodeTag( typeof( SamplesCenter.Functionality.DataBindingControl ), "This example demonstrates the simplest model of data binding to an instrument.");
 			
-			TreeNode getDataStructure = new TreeNode();
-			getDataStructure.Text = "Interactive";
-			getDataStructure.Tag = new NodeTag( typeof( SamplesCenter.Functionality.GetHitTestControl ), "This example demonstrates the ability to get an element under the mouse pointer and to edit its properties.");
+			TreeNode interactive = new TreeNode();
+			interactive.Text = "Interactive";
+			interactive.Tag = new NodeTag( typeof( SamplesCenter.Functionality.GetHitTestControl ), "This example demonstrates the ability to get an element under the mouse pointer and to edit its properties.");
 
 			TreeNode expressionsControl = new TreeNode();
 			expressionsControl.Text = "Expressions";
 			expressionsControl.Tag = new NodeTag( typeof( SamplesCenter.Functionality.ExpressionsSampleControl ), "This example demonstrates the capabilities that can be achieved using expressions.");
 			
 			functionality.Nodes.AddRange(new TreeNode[] { 
-														 controlModel,
-														 getDataStructure,
+														 dataBinding,
+														 interactive,
 														 expressionsControl } );
 			functionality.Expand();
 
