@@ -180,8 +180,7 @@ namespace GarteTo.Charts
 		/// </summary>
 		internal void Bind(object source)
 		{
-			SeriesValueCollection values = Values;
-			values.Clear();
+			Values.Clear();
 			parts.Clear();
 			string member = Get("DataMember", "");
 			foreach (object item in Items(source))

@@ -74,8 +74,7 @@ namespace GarteTo.Framework.Serialization
 
 		static object ReadRoot(XmlDocument doc)
 		{
-			XmlElement root = doc.DocumentElement;
-			object result = ReadValue(root, typeof(ModelObject));
+			object result = ReadValue(doc.DocumentElement, typeof(ModelObject));
 			ModelObject model = result as ModelObject;
 			if (model != null)
 				model.RemoveValue("version");
@@ -91,15 +90,15 @@ namespace GarteTo.Framework.Serialization
 				return Type.GetType(name) ?? typeof(System.Drawing.Color).Assembly.GetType(name);
 			int dot = name.IndexOf('.');
 			string full = "GarteTo" + name.Substring(dot);
-			string clr = full.Split('+')[0];
+			string outerType = full.Split('+')[0];
 			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
 				if (a.GetName().Name.StartsWith("GarteTo.") && a.GetType(full) != null)
 					return a.GetType(full);
-			for (int end = clr.LastIndexOf('.'); end > 0; end = clr.LastIndexOf('.', end - 1))
+			for (int end = outerType.LastIndexOf('.'); end > 0; end = outerType.LastIndexOf('.', end - 1))
 			{
 				try
 				{
-					Type t = Assembly.Load(clr.Substring(0, end)).GetType(full);
+					Type t = Assembly.Load(outerType.Substring(0, end)).GetType(full);
 					if (t != null)
 						return t;
 				}
@@ -147,8 +146,7 @@ namespace GarteTo.Framework.Serialization
 					continue;
 				if (child.Name == "Item" && list != null)
 				{
-					object item = ReadValue(child, list.ItemType);
-					list.Add(item);
+					list.Add(ReadValue(child, list.ItemType));
 					continue;
 				}
 				PropertyInfo p = model.GetType().GetProperty(child.Name);

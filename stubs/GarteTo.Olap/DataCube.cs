@@ -308,9 +308,9 @@ namespace GarteTo.Olap
 				bool all = true;
 				object value = ExpressionParser.Evaluate(expression, name =>
 				{
-					bool step;
-					object read = Read(name.Split('.'), out step);
-					all &= step;
+					bool nameFound;
+					object read = Read(name.Split('.'), out nameFound);
+					all &= nameFound;
 					return read;
 				});
 				found = all;
